@@ -1,0 +1,251 @@
+using System;
+using System.Windows.Forms;
+
+
+// add xml
+using System.Xml;
+using System.Xml.XPath;
+using System.Xml.Xsl;
+using System.Windows.Forms.DataVisualization.Charting;
+using System.Threading;
+
+namespace SL305_APP_V100
+{
+    public partial class Form1 : Form
+    {
+        private void get_nml_view()
+        {
+            byte[] xx;
+            byte[] rec_buf = new byte[256];
+            try
+            {
+                XmlNodeList dataNodes = mDocument.GetElementsByTagName("datablock_o");
+                foreach (XmlNode datable in dataNodes)
+                {
+                    ushort start = Convert.ToUInt16(datable.Attributes.GetNamedItem("startaddr").Value);
+                    ushort length = Convert.ToUInt16(datable.Attributes.GetNamedItem("length").Value);
+                    cfg.sendMData(1, 1, start, length, out xx);
+                    comm.send(xx, xx.Length);
+                    if (comm.receive(out rec_buf) == 0)
+                    {
+                        MessageBox.Show("读取常规数据失败");
+                        return;
+                    }
+                    XmlNodeList tagNodes = null;
+                    tagNodes = datable.SelectNodes("tag_o");
+                    unsafe 
+                    { 
+                        if (rec_buf == null || rec_buf.Length < sizeof(cfg_data_t))
+                        {
+                            MessageBox.Show("读取常规数据失败");
+                            return;
+                        }
+                        fixed (byte* p = rec_buf)
+                        {
+                            cfg_data_t* cfg_data_o = (cfg_data_t*)p;
+                            if (cfg_data_o->len != 0)
+                            {
+                                ushort[] rec_d = new ushort[cfg_data_o->len/2];
+                                Buffer.BlockCopy(rec_buf, sizeof(cfg_data_t), rec_d, 0, cfg_data_o->len);
+                                for (int i = 0; i < tagNodes.Count; i++)
+                                {
+                                    string name = ((XmlElement)tagNodes.Item(i)).GetAttribute("name");
+                                    string desc = ((XmlElement)tagNodes.Item(i)).GetAttribute("desc");
+                                    string datatype = ((XmlElement)tagNodes.Item(i)).GetAttribute("datatype");
+                                    string view = ((XmlElement)tagNodes.Item(i)).GetAttribute("view");
+                                    byte inverse = Convert.ToByte(((XmlElement)tagNodes.Item(i)).GetAttribute("swap"));
+                                    ushort addr = Convert.ToUInt16(((XmlElement)tagNodes.Item(i)).GetAttribute("modaddr"));
+                                    float k = (float)Convert.ToDouble(((XmlElement)tagNodes.Item(i)).GetAttribute("k"));
+                                    float b = (float)Convert.ToDouble(((XmlElement)tagNodes.Item(i)).GetAttribute("b"));
+                                    if (addr - start >= 0 && addr - start < cfg_data_o->len)
+                                    {
+                                        float vv = 0;
+                                        switch (datatype)
+                                        {
+                                            case "ushort":
+                                                ushort tt = (ushort)rec_d[addr - start];
+                                                vv = k * tt + b;
+                                                break;
+                                            case "short":
+                                                short kk = (short)rec_d[addr - start];
+                                                vv = k * kk + b;
+                                                break;
+                                            case "uint":
+                                                uint aa;
+                                                if (inverse == 0)
+                                                    aa = (uint)rec_d[addr - start] + ((uint)rec_d[addr - start + 1] << 16);
+                                                else
+                                                    aa = (uint)rec_d[addr - start + 1] + ((uint)rec_d[addr - start] << 16);
+                                                vv = k * (uint)aa + b;
+                                                break;
+                                            case "int":
+                                                int ii;
+                                                if (inverse == 0)
+                                                    ii = rec_d[addr - start] + (rec_d[addr - start + 1] << 16);
+                                                else
+                                                    ii = rec_d[addr - start + 1] + (rec_d[addr - start] << 16);
+                                                vv = k * ii + b;
+                                                break;
+                                            case "float":
+                                                float ff;
+                                                byte[] ffx = new byte[4];
+                                                if (inverse == 0)
+                                                {
+                                                    ffx[0] = (byte)(rec_d[addr - start] & 0xFF);
+                                                    ffx[1] = (byte)(rec_d[addr - start] >> 8);
+                                                    ffx[2] = (byte)(rec_d[addr - start + 1] & 0xFF);
+                                                    ffx[3] = (byte)(rec_d[addr - start + 1] >> 8);
+                                                    ff = BitConverter.ToSingle(ffx, 0);
+                                                }
+                                                else
+                                                {
+                                                    ffx[2] = (byte)(rec_d[addr - start] & 0xFF);
+                                                    ffx[3] = (byte)(rec_d[addr - start] >> 8);
+                                                    ffx[0] = (byte)(rec_d[addr - start + 1] & 0xFF);
+                                                    ffx[1] = (byte)(rec_d[addr - start + 1] >> 8);
+                                                    ff = BitConverter.ToSingle(ffx, 0);
+                                                }
+                                                vv = k * ff + b;
+                                                break;
+                                            default:
+                                                break;
+                                        }
+                                        nml_data_view.Rows.Add();
+                                        int RowNum = nml_data_view.RowCount;
+                                        nml_data_view.Rows[RowNum - 1].Cells[0].Value = name;
+                                        nml_data_view.Rows[RowNum - 1].Cells[1].Value = addr;
+                                        nml_data_view.Rows[RowNum - 1].Cells[2].Value = vv.ToString(view);
+                                        nml_data_view.Rows[RowNum - 1].Cells[3].Value = desc;
+                                    }
+                                }
+                            }
+                        }
+
+                    }
+                    Thread.Sleep(100);
+                }
+            }
+            catch
+            {
+                if (button_open.Text == "打开")
+                    MessageBox.Show("请先打开端口");
+                else
+                    MessageBox.Show("请查看连接状况");
+            }
+        }
+
+        private void get_ctrl_info_data()
+        {
+            byte[] xx;
+            byte[] rec_buf = new byte[256];
+            try
+            {
+                cfg.sendData(null, 2, 1, 0, out xx);
+                comm.send(xx, xx.Length);
+                if (comm.receive(out rec_buf) == 0)
+                {
+                    MessageBox.Show("读取控制信息失败");
+                    return;
+                }
+                unsafe
+                {
+                    if (rec_buf == null || rec_buf.Length < sizeof(cfg_data_t) + sizeof(ctrl_info_t))
+                    {
+                        MessageBox.Show("读取控制信息失败");
+                        return;
+                    }
+                    fixed (byte* p = rec_buf)
+                    {
+                        cfg_data_t* cfg_data_o = (cfg_data_t*)p;
+                        ctrl_info_t* info_o = (ctrl_info_t*)(p + sizeof(cfg_data_t));
+                        if (cfg_data_o->len != 0)
+                        {
+                            err_state_textbox.Text = info_o->err_state.ToString("X");
+                            warn_state_textbox.Text = info_o->warn_state.ToString("X");
+                            di_status_textbox.Text = info_o->di_state.ToString("X");
+                            do_status_textbox.Text = info_o->do_state.ToString("X");
+                            open_alarm_textbox.Text = info_o->alrm_state.ToString();
+                            meas_delay_textbox.Text = info_o->mease_state.ToString();
+                            ctrl_delay_textbox.Text = info_o->relay_state.ToString();
+                            remote_combox.SelectedIndex = (int)info_o->remote_state;
+                            ph_status_combox.SelectedIndex = (int)info_o->ph_state;
+                            scci_status_combox.SelectedIndex = (int)info_o->auto_state;
+                            bp_status_combox.SelectedIndex = (int)info_o->bp_state;
+                            bp_value_textbox.Text = info_o->bp_value.ToString();
+                            run_state_combox.SelectedIndex = (int)info_o->run_state;
+                            DateTime RTCbaseTime = new DateTime(2000, 1, 1);//设置时间基准点为2000年1月1日零时
+                            DateTime RTCnowTime = RTCbaseTime.AddSeconds(info_o->rtu_time);//计算获取到的时间
+                            rtu_time_textbox.Text = RTCnowTime.ToString();
+                        }
+                    }
+                }
+            }
+            catch
+            {
+                if (button_open.Text == "打开")
+                    MessageBox.Show("请先打开端口");
+                else
+                    MessageBox.Show("请查看连接状况");
+            }
+        }
+
+        private void dev_en_dw_bt_Click(object sender, EventArgs e)
+        {
+            byte[] xx;
+            byte[] rec_buf = new byte[1024];
+            try
+            {
+                unsafe
+                {
+                    byte[] aa = new byte[sizeof(dev_en_t)];
+                    for (byte i = 0; i < dev_en_data_view.RowCount; i++)
+                    {
+                        Buffer.BlockCopy(dev_en_cfg, i * 32, aa, 0, 32);
+                        cfg.sendData(aa, 4, 6, (byte)i, out xx);
+                        comm.send(xx, xx.Length);
+                        if (comm.receive(out rec_buf) == 0)
+                        {
+                            MessageBox.Show("下载失败");
+                            return;
+                        }
+                    }
+                    MessageBox.Show("下载成功");
+                }
+            }
+            catch
+            {
+                if (button_open.Text == "打开")
+                    MessageBox.Show("请先打开端口");
+                else
+                    MessageBox.Show("请查看连接状况");
+            }
+
+        }
+
+        private void dev_en_data_view_CellContentClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if ((e.RowIndex < 0) || (e.RowIndex >= 32))
+                return;
+            if (e.ColumnIndex < 6)
+                return;
+            DevCfgForm dcf = new DevCfgForm(comm, e.RowIndex, ref dev_en_cfg);
+            dcf.ShowDialog();
+        }
+
+        private void tts_cfg_bt_Click(object sender, EventArgs e)
+        {
+            TTSForm tf = new TTSForm(comm);
+            tf.ShowDialog();
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+    }
+}
