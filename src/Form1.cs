@@ -8,11 +8,26 @@ using System.Xml.XPath;
 using System.Xml.Xsl;
 using System.Windows.Forms.DataVisualization.Charting;
 using System.Threading;
+using System.IO.Ports;
+using System.Net.Sockets;
 
 namespace SL305_APP_V100
 {
     public partial class Form1 : Form
     {
+        XmlDocument mDocument = new XmlDocument();
+        CfgData cfg = new CfgData();
+        Comm comm;
+        TcpClient client;
+        byte[] dev_en_cfg = new byte[CfgData.MAX_DEV_INFO_NUM * 32];
+
+        public Form1()
+        {
+            InitializeComponent();
+            comboBox_port.Items.AddRange(SerialPort.GetPortNames());
+            comboBox_port.SelectedIndex = 0;
+        }
+
         private void get_nml_view()
         {
             byte[] xx;
@@ -236,6 +251,208 @@ namespace SL305_APP_V100
         {
             TTSForm tf = new TTSForm(comm);
             tf.ShowDialog();
+        }
+
+        private void button_open_Click(object sender, EventArgs e)
+        {
+            if (button_open.Text == "打开")
+            {
+                try
+                {
+                    if (comboBox_port.Text == "TCP")
+                    {
+                        string[] addr = comboBox_ip.Text.Split(':');
+                        client = new TcpClient(addr[0], Convert.ToInt32(addr[1]));
+                        NetworkStream ns = client.GetStream();
+                        ns.ReadTimeout = serialPort.ReadTimeout;
+                        ns.WriteTimeout = serialPort.WriteTimeout;
+                        comm = new Comm(ns);
+                    }
+                    else
+                    {
+                        serialPort.PortName = comboBox_port.Text;
+                        serialPort.Open();
+                        comm = new Comm(serialPort);
+                    }
+                    button_open.Text = "关闭";
+                }
+                catch
+                {
+                    MessageBox.Show("打开端口失败");
+                }
+            }
+            else
+            {
+                if (client != null)
+                    client.Close();
+                if (serialPort.IsOpen)
+                    serialPort.Close();
+                client = null;
+                comm = null;
+                button_open.Text = "打开";
+            }
+        }
+
+        private void contrl_bt_Click(object sender, EventArgs e)
+        {
+            contrl_panel.BringToFront();
+            get_ctrl_info_data();
+        }
+
+        private void gtu_bt_Click(object sender, EventArgs e)
+        {
+            gtu_panel.BringToFront();
+        }
+
+        private void itu_bt_Click(object sender, EventArgs e)
+        {
+            atu_panel.BringToFront();
+        }
+
+        private void ptu_bt_Click(object sender, EventArgs e)
+        {
+            ptu_panel.BringToFront();
+        }
+
+        private void nml_bt_Click(object sender, EventArgs e)
+        {
+            nml_panel.BringToFront();
+        }
+
+        private void dev_bt_Click(object sender, EventArgs e)
+        {
+            dev_mng_panel.BringToFront();
+        }
+
+        private void oper_bt_Click(object sender, EventArgs e)
+        {
+            log_panel.BringToFront();
+        }
+
+        private void rtu_para_bt_Click(object sender, EventArgs e)
+        {
+            rtu_para_panel.BringToFront();
+        }
+
+        private void gtu_para_bt_Click(object sender, EventArgs e)
+        {
+            gtu_para_panel.BringToFront();
+        }
+
+        private void com_para_bt_Click(object sender, EventArgs e)
+        {
+            com_para_panel.BringToFront();
+        }
+
+        private void ai_para_bt_Click(object sender, EventArgs e)
+        {
+            AI_para_panel.BringToFront();
+        }
+
+        private void scan_mod_bt_Click(object sender, EventArgs e)
+        {
+            scan_para_panel.BringToFront();
+        }
+
+        private void dev_para_bt_Click(object sender, EventArgs e)
+        {
+            dev_en_panel.BringToFront();
+        }
+
+        private void open_ctrl_bt_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void close_ctrl_bt_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void bp_ctrl_bt_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ph_ctrl_bt_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void time_ctrl_bt_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void Rtu_upload_bt_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void rtu_download_bt_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void gtu_upload_bt_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void gtu_download_bt_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void com_para_upload_bt_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void com_para_download_bt_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ai_para_up_bt_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ai_para_dw_bt_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ai_para_clear_bt_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void scan_para_up_bt_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void scan_para_dw_bt_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void scan_para_clear_bt_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void dev_en_up_bt_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void runlog_bt_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void operlog_bt_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void reclog_bt_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void update_bt_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void scan_data_view_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+        }
+
+        private void dev_en_data_view_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
         }
 
         protected override void Dispose(bool disposing)

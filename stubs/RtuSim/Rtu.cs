@@ -1,0 +1,162 @@
+// Stand-in for the pump-well RTU, a device these machines lack. It plays the unit on 127.0.0.1 at the port
+// given on its command line, keeps the unit's state in memory and answers each command from that state,
+// with the frames of the program's own CfgData and *_t structs.
+using System;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
+
+namespace SL305_APP_V100
+{
+    public class Rtu
+    {
+        static readonly DateTime base_time = new DateTime(2000, 1, 1);
+
+        readonly CfgData cfg = new CfgData();
+        TcpListener listener;
+        double clock_offset;                 // 校时后与 PC 时钟之差(秒)
+        byte run_state = 2;                  // 0 未知 1 开机 2 关机
+        byte ph_state = 1;                   // 0 手动 1 自动
+        byte bp_state;                       // 0 工频 1 变频
+        ushort bp_value;
+
+        public static void Main(string[] args)
+        {
+            int port = new Rtu().Start(Convert.ToInt32(args[0]));
+            Console.WriteLine("RTU stand-in listening on 127.0.0.1:" + port);
+            Thread.Sleep(Timeout.Infinite);
+        }
+
+        public int Start(int port)
+        {
+            listener = new TcpListener(IPAddress.Loopback, port);
+            listener.Start();
+            Thread t = new Thread(() =>
+            {
+                try
+                {
+                    while (true)
+                    {
+                        TcpClient c = listener.AcceptTcpClient();
+                        new Thread(() => serve(c)) { IsBackground = true }.Start();
+                    }
+                }
+                catch (SocketException) { }
+            });
+            t.IsBackground = true;
+            t.Start();
+            return ((IPEndPoint)listener.LocalEndpoint).Port;
+        }
+
+        public void Stop()
+        {
+            listener.Stop();
+        }
+
+        uint rtu_time()
+        {
+            return (uint)((DateTime.Now - base_time).TotalSeconds + clock_offset);
+        }
+
+        unsafe void serve(TcpClient c)
+        {
+            using (c)
+            {
+                NetworkStream ns = c.GetStream();
+                try
+                {
+                    while (true)
+                    {
+                        byte[] head = read(ns, sizeof(cfg_data_t));
+                        byte[] frame;
+                        if (head[1] == 0xB0)
+                        {
+                            head = concat(head, read(ns, sizeof(cfg_down_t) - sizeof(cfg_data_t)));
+                            cfg_down_t h;
+                            fixed (byte* p = head) h = *(cfg_down_t*)p;
+                            lock (this) frame = down(h, read(ns, (int)h.len));
+                        }
+                        else
+                        {
+                            cfg_data_t h;
+                            fixed (byte* p = head) h = *(cfg_data_t*)p;
+                            byte[] data = read(ns, h.cmd_type == CfgData.CFG_RDATA_CMD ? 0 : h.len);
+                            byte[] answer;
+                            lock (this) answer = handle(h, data);
+                            cfg.sendData(answer, h.cmd_type, h.sub_type, h.offset, out frame);
+                        }
+                        ns.Write(frame, 0, frame.Length);
+                    }
+                }
+                catch (IOException) { }
+            }
+        }
+
+        static byte[] read(Stream st, int count)
+        {
+            byte[] buf = new byte[count];
+            for (int n = 0; n < count; )
+            {
+                int r = st.Read(buf, n, count - n);
+                if (r <= 0)
+                    throw new IOException("closed");
+                n += r;
+            }
+            return buf;
+        }
+
+        static byte[] concat(byte[] a, byte[] b)
+        {
+            byte[] r = new byte[a.Length + b.Length];
+            Buffer.BlockCopy(a, 0, r, 0, a.Length);
+            Buffer.BlockCopy(b, 0, r, a.Length, b.Length);
+            return r;
+        }
+
+        static unsafe byte[] bytes<T>(T* v, int size) where T : unmanaged
+        {
+            byte[] r = new byte[size];
+            fixed (byte* p = r) Buffer.MemoryCopy(v, p, size, size);
+            return r;
+        }
+
+        // 处理一条 0xA0 命令，返回应答数据；null 表示无数据(应答 len 为 0)
+        unsafe byte[] handle(cfg_data_t h, byte[] data)
+        {
+            switch (h.cmd_type)
+            {
+                case CfgData.CFG_CTRL_CMD:
+                    return control(h.sub_type, data);
+            }
+            return null;
+        }
+
+        unsafe byte[] control(byte sub, byte[] data)
+        {
+            switch (sub)
+            {
+                case CfgData.SUB_CTRL_INFO:
+                    ctrl_info_t info = new ctrl_info_t();
+                    info.rtu_time = rtu_time();
+                    info.run_state = run_state;
+                    info.ph_state = ph_state;
+                    info.bp_state = bp_state;
+                    info.bp_value = bp_value;
+                    info.auto_state = 1;
+                    info.remote_state = 1;
+                    info.di_state = (ushort)(run_state == 1 ? 1 : 0);
+                    info.do_state = info.di_state;
+                    return bytes(&info, sizeof(ctrl_info_t));
+            }
+            return null;
+        }
+
+        byte[] down(cfg_down_t h, byte[] data)
+        {
+            byte[] frame;
+            cfg.sendDownData(null, CfgData.DOWN_CMD_ERROR, CfgData.SUB_CMD_ERR_CMD, h.offset, 0, out frame);
+            return frame;
+        }
+    }
+}
