@@ -1,4 +1,5 @@
 using System;
+using System.Text;
 
 namespace SL305_APP_V100
 {
@@ -171,6 +172,28 @@ namespace SL305_APP_V100
             originalLength = originalLength - str.Length;
 
             return originalLength;
+        }
+
+        // 定长 GB2312 文本字段 <-> 字符串
+        public static unsafe string GetText(byte* p, int size)
+        {
+            int n = 0;
+            while (n < size && p[n] != 0)
+                n++;
+            byte[] buf = new byte[n];
+            for (int i = 0; i < n; i++)
+                buf[i] = p[i];
+            return Encoding.GetEncoding("GB2312").GetString(buf);
+        }
+
+        public static unsafe bool SetText(string str, byte* p, int size)
+        {
+            if (str.Length + GetResult(str) > size)
+                return false;
+            byte[] buf = Encoding.GetEncoding("GB2312").GetBytes(str);
+            for (int i = 0; i < size; i++)
+                p[i] = (i < buf.Length) ? buf[i] : (byte)0;
+            return true;
         }
     }
 

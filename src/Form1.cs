@@ -359,24 +359,82 @@ namespace SL305_APP_V100
             dev_en_panel.BringToFront();
         }
 
+        private void send_ctrl_cmd(byte sub_type, byte[] data)
+        {
+            byte[] xx;
+            byte[] rec_buf;
+            try
+            {
+                cfg.sendData(data, CfgData.CFG_CTRL_CMD, sub_type, 0, out xx);
+                comm.send(xx, xx.Length);
+                if (comm.receive(out rec_buf) == 0)
+                {
+                    MessageBox.Show("控制失败");
+                    return;
+                }
+            }
+            catch
+            {
+                if (button_open.Text == "打开")
+                    MessageBox.Show("请先打开端口");
+                else
+                    MessageBox.Show("请查看连接状况");
+                return;
+            }
+            get_ctrl_info_data();
+        }
+
         private void open_ctrl_bt_Click(object sender, EventArgs e)
         {
+            send_ctrl_cmd(CfgData.SUB_CTRL_OPEN, null);
         }
 
         private void close_ctrl_bt_Click(object sender, EventArgs e)
         {
+            send_ctrl_cmd(CfgData.SUB_CTRL_STOP, null);
         }
 
         private void bp_ctrl_bt_Click(object sender, EventArgs e)
         {
+            ushort bp;
+            if (!ushort.TryParse(bp_ctrl_textbox.Text, out bp))
+            {
+                MessageBox.Show("变频频率错误");
+                return;
+            }
+            send_ctrl_cmd(CfgData.SUB_CTRL_BP_CMD, BitConverter.GetBytes(bp));
         }
 
         private void ph_ctrl_bt_Click(object sender, EventArgs e)
         {
+            if (ph_ctrl_combox.SelectedIndex < 0)
+            {
+                MessageBox.Show("请选择平衡调节");
+                return;
+            }
+            send_ctrl_cmd(CfgData.SUB_CTRL_PH_CMD, new byte[] { (byte)ph_ctrl_combox.SelectedIndex });
         }
 
         private void time_ctrl_bt_Click(object sender, EventArgs e)
         {
+            DateTime now = DateTime.Now;
+            unsafe
+            {
+                byte[] aa = new byte[sizeof(timer_t)];
+                fixed (byte* p = aa)
+                {
+                    timer_t* t = (timer_t*)p;
+                    t->hour = (byte)now.Hour;
+                    t->minute = (byte)now.Minute;
+                    t->second = (byte)now.Second;
+                    t->year = (byte)(now.Year - 2000);
+                    t->month = (byte)now.Month;
+                    t->day = (byte)now.Day;
+                    t->week = (byte)now.DayOfWeek;
+                    t->utc = (byte)TimeZoneInfo.Local.GetUtcOffset(now).Hours;
+                }
+                send_ctrl_cmd(CfgData.SUB_CTRL_RTU_TIME, aa);
+            }
         }
 
         private void Rtu_upload_bt_Click(object sender, EventArgs e)

@@ -15,7 +15,10 @@ namespace SL305_APP_V100.Tests
                 Assert.Empty(app.Click("contrl_bt"));
                 Assert.Equal("关机", app.Text("run_state_combox"));
                 DateTime rtu = DateTime.Parse(app.Text("rtu_time_textbox"));
-                Assert.InRange((DateTime.Now - rtu).TotalSeconds, -2, 5);
+                Assert.InRange(rtu, new DateTime(2000, 1, 1), new DateTime(2000, 1, 1, 0, 1, 0));
+                System.Threading.Thread.Sleep(1100);
+                app.Click("contrl_bt");
+                Assert.True(DateTime.Parse(app.Text("rtu_time_textbox")) > rtu);
 
                 app.Click("button_open");
                 Assert.Equal("打开", app.Text("button_open"));

@@ -2,6 +2,7 @@
 // given on its command line, keeps the unit's state in memory and answers each command from that state,
 // with the frames of the program's own CfgData and *_t structs.
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
@@ -15,11 +16,21 @@ namespace SL305_APP_V100
 
         readonly CfgData cfg = new CfgData();
         TcpListener listener;
-        double clock_offset;                 // 校时后与 PC 时钟之差(秒)
+        double clock_offset = -(DateTime.Now - base_time).TotalSeconds;  // 与 PC 时钟之差(秒)：未校时从 2000-01-01 起计
         byte run_state = 2;                  // 0 未知 1 开机 2 关机
         byte ph_state = 1;                   // 0 手动 1 自动
         byte bp_state;                       // 0 工频 1 变频
         ushort bp_value;
+        ushort phd = 90;                     // 平衡度(%)
+        byte[] tts;
+        readonly List<(uint time, string text)> run_log = new List<(uint, string)>();
+        readonly List<(uint time, string text)> op_log = new List<(uint, string)>();
+
+        public Rtu()
+        {
+            unsafe { tts = new byte[sizeof(tts_cfg_t)]; }
+            run_log.Add((rtu_time(), "RTU启动"));
+        }
 
         public static void Main(string[] args)
         {
@@ -54,6 +65,12 @@ namespace SL305_APP_V100
             listener.Stop();
         }
 
+        // 执行过的命令记入操作日志
+        void done(string text)
+        {
+            op_log.Add((rtu_time(), text));
+        }
+
         uint rtu_time()
         {
             return (uint)((DateTime.Now - base_time).TotalSeconds + clock_offset);
@@ -83,7 +100,11 @@ namespace SL305_APP_V100
                             fixed (byte* p = head) h = *(cfg_data_t*)p;
                             byte[] data = read(ns, h.cmd_type == CfgData.CFG_RDATA_CMD ? 0 : h.len);
                             byte[] answer;
-                            lock (this) answer = handle(h, data);
+                            lock (this)
+                            {
+                                try { answer = handle(h, data); }
+                                catch (ArgumentException) { answer = null; }
+                            }
                             cfg.sendData(answer, h.cmd_type, h.sub_type, h.offset, out frame);
                         }
                         ns.Write(frame, 0, frame.Length);
@@ -148,6 +169,45 @@ namespace SL305_APP_V100
                     info.di_state = (ushort)(run_state == 1 ? 1 : 0);
                     info.do_state = info.di_state;
                     return bytes(&info, sizeof(ctrl_info_t));
+                case CfgData.SUB_CTRL_OPEN:
+                case CfgData.SUB_CTRL_STOP:
+                    run_state = (byte)(sub == CfgData.SUB_CTRL_OPEN ? 1 : 2);
+                    run_log.Add((rtu_time(), run_state == 1 ? "开机" : "关机"));
+                    done(run_state == 1 ? "开机" : "关机");
+                    return null;
+                case CfgData.SUB_CTRL_BP_CMD:
+                    if (data.Length != 2)
+                        return null;
+                    bp_value = BitConverter.ToUInt16(data, 0);
+                    bp_state = (byte)(bp_value > 0 ? 1 : 0);
+                    done("变频频率 " + bp_value);
+                    return null;
+                case CfgData.SUB_CTRL_PH_CMD:
+                    if (data.Length != 1 || data[0] > 2)
+                        return null;
+                    ph_state = (byte)(data[0] == 0 ? 1 : 0);
+                    phd = (ushort)(data[0] == 1 ? phd + 5 : data[0] == 2 ? Math.Max(phd - 5, 0) : phd);
+                    done("平衡调节 " + new[] { "无", "增加配重", "减少配重" }[data[0]]);
+                    return null;
+                case CfgData.SUB_CTRL_RTU_TIME:
+                    if (data.Length != sizeof(timer_t))
+                        return null;
+                    fixed (byte* p = data)
+                    {
+                        timer_t* t = (timer_t*)p;
+                        DateTime set = new DateTime(2000 + t->year, t->month, t->day, t->hour, t->minute, t->second);
+                        clock_offset = (set - DateTime.Now).TotalSeconds;
+                    }
+                    done("校时");
+                    return null;
+                case CfgData.SUB_CTRL_TTS_RCMD:
+                    return tts;
+                case CfgData.SUB_CTRL_TTS_WCMD:
+                    if (data.Length != tts.Length)
+                        return null;
+                    tts = data;
+                    done("语音设置");
+                    return null;
             }
             return null;
         }
