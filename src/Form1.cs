@@ -361,13 +361,9 @@ namespace SL305_APP_V100
 
         private void send_ctrl_cmd(byte sub_type, byte[] data)
         {
-            byte[] xx;
-            byte[] rec_buf;
             try
             {
-                cfg.sendData(data, CfgData.CFG_CTRL_CMD, sub_type, 0, out xx);
-                comm.send(xx, xx.Length);
-                if (comm.receive(out rec_buf) == 0)
+                if (!send_cmd(comm, CfgData.CFG_CTRL_CMD, sub_type, 0, data))
                 {
                     MessageBox.Show("控制失败");
                     return;
@@ -375,10 +371,7 @@ namespace SL305_APP_V100
             }
             catch
             {
-                if (button_open.Text == "打开")
-                    MessageBox.Show("请先打开端口");
-                else
-                    MessageBox.Show("请查看连接状况");
+                show_comm_error();
                 return;
             }
             get_ctrl_info_data();
@@ -437,28 +430,297 @@ namespace SL305_APP_V100
             }
         }
 
+        private void show_comm_error()
+        {
+            if (button_open.Text == "打开")
+                MessageBox.Show("请先打开端口");
+            else
+                MessageBox.Show("请查看连接状况");
+        }
+
+        // 读一块数据：返回应答的数据部分，无应答或无数据返回 null
+        internal static byte[] read_data(Comm comm, byte cmd_type, byte sub_type, ushort offset, ushort len = 0)
+        {
+            byte[] xx;
+            byte[] rec_buf;
+            new CfgData().sendMData(cmd_type, sub_type, offset, len, out xx);
+            comm.send(xx, xx.Length);
+            if (comm.receive(out rec_buf) == 0)
+                return null;
+            unsafe
+            {
+                byte[] data = new byte[rec_buf.Length - sizeof(cfg_data_t)];
+                Buffer.BlockCopy(rec_buf, sizeof(cfg_data_t), data, 0, data.Length);
+                return data.Length == 0 ? null : data;
+            }
+        }
+
+        // 发一条命令(带数据)，有应答返回 true
+        internal static bool send_cmd(Comm comm, byte cmd_type, byte sub_type, ushort offset, byte[] data)
+        {
+            byte[] xx;
+            byte[] rec_buf;
+            new CfgData().sendData(data, cmd_type, sub_type, offset, out xx);
+            comm.send(xx, xx.Length);
+            return comm.receive(out rec_buf) != 0;
+        }
+
+        internal static byte combo_index(ComboBox cb)
+        {
+            int i = cb.Items.IndexOf(cb.Text);
+            if (i < 0)
+                throw new FormatException();
+            return (byte)i;
+        }
+
         private void Rtu_upload_bt_Click(object sender, EventArgs e)
         {
+            try
+            {
+                byte[] data = read_data(comm, CfgData.CFG_READ_CMD, CfgData.SUB_RTU_PARA_CMD, 0);
+                unsafe
+                {
+                    if (data == null || data.Length < sizeof(rtu_cfg_t))
+                    {
+                        MessageBox.Show("上载失败");
+                        return;
+                    }
+                    fixed (byte* p = data)
+                    {
+                        rtu_cfg_t* rtu = (rtu_cfg_t*)p;
+                        name_textbox.Text = CfgData.GetText(rtu->name, 16);
+                        td_type_combox.SelectedIndex = rtu->on_jd_st;
+                        stop_st_combox.SelectedIndex = rtu->onoff_mode;
+                        cur_limit_textbox.Text = rtu->curr_th.ToString();
+                        phd_type_combox.SelectedIndex = rtu->phd_type;
+                        vot_texbox.Text = rtu->vmp.ToString();
+                        cur_textbox.Text = rtu->amp.ToString();
+                        phd_hlimit_textbox.Text = rtu->phd_hd.ToString();
+                        phd_llimit_textbox.Text = rtu->phd_ld.ToString();
+                        mmoto_textbox.Text = rtu->mdj_aup.ToString();
+                        pmoto_textbox.Text = rtu->phdj_aup.ToString();
+                        phd_step_textbox.Text = rtu->phtj_td.ToString();
+                    }
+                }
+            }
+            catch
+            {
+                show_comm_error();
+            }
         }
 
         private void rtu_download_bt_Click(object sender, EventArgs e)
         {
+            try
+            {
+                unsafe
+                {
+                    byte[] aa = new byte[sizeof(rtu_cfg_t)];
+                    fixed (byte* p = aa)
+                    {
+                        rtu_cfg_t* rtu = (rtu_cfg_t*)p;
+                        if (!CfgData.SetText(name_textbox.Text, rtu->name, 16))
+                        {
+                            MessageBox.Show("名称过长");
+                            return;
+                        }
+                        rtu->on_jd_st = combo_index(td_type_combox);
+                        rtu->onoff_mode = combo_index(stop_st_combox);
+                        rtu->curr_th = Convert.ToUInt16(cur_limit_textbox.Text);
+                        rtu->phd_type = combo_index(phd_type_combox);
+                        rtu->vmp = Convert.ToUInt16(vot_texbox.Text);
+                        rtu->amp = Convert.ToUInt16(cur_textbox.Text);
+                        rtu->phd_hd = Convert.ToUInt16(phd_hlimit_textbox.Text);
+                        rtu->phd_ld = Convert.ToUInt16(phd_llimit_textbox.Text);
+                        rtu->mdj_aup = Convert.ToUInt16(mmoto_textbox.Text);
+                        rtu->phdj_aup = Convert.ToUInt16(pmoto_textbox.Text);
+                        rtu->phtj_td = Convert.ToUInt16(phd_step_textbox.Text);
+                    }
+                    MessageBox.Show(send_cmd(comm, CfgData.CFG_WRITE_CMD, CfgData.SUB_RTU_PARA_CMD, 0, aa) ? "下载成功" : "下载失败");
+                }
+            }
+            catch (Exception ex) when (ex is FormatException || ex is OverflowException)
+            {
+                MessageBox.Show("参数格式错误");
+            }
+            catch
+            {
+                show_comm_error();
+            }
         }
 
         private void gtu_upload_bt_Click(object sender, EventArgs e)
         {
+            try
+            {
+                byte[] data = read_data(comm, CfgData.CFG_READ_CMD, CfgData.SUB_GTU_PARA_CMD, 0);
+                unsafe
+                {
+                    if (data == null || data.Length < sizeof(gtu_cfg_t))
+                    {
+                        MessageBox.Show("上载失败");
+                        return;
+                    }
+                    fixed (byte* p = data)
+                    {
+                        gtu_cfg_t* gtu = (gtu_cfg_t*)p;
+                        jwy_fx_combox.SelectedIndex = gtu->jwy_fx;
+                        gtu_type_combox.SelectedIndex = gtu->gtu_type;
+                        gtu_diff_textbox.Text = gtu->cj_diff.ToString();
+                        gtu_num_textbox.Text = gtu->gtu_num.ToString();
+                        gtu_arl_textbox.Text = gtu->arl.ToString();
+                        szero_textbox.Text = gtu->szero.ToString();
+                        srange_textbox.Text = gtu->srange.ToString();
+                        sgain_textbox.Text = gtu->sgain.ToString();
+                        lzero_textbox.Text = gtu->lzero.ToString();
+                        lrange_textbox.Text = gtu->lrange.ToString();
+                        lgain_textbox.Text = gtu->lgain.ToString();
+                    }
+                }
+            }
+            catch
+            {
+                show_comm_error();
+            }
         }
 
         private void gtu_download_bt_Click(object sender, EventArgs e)
         {
+            try
+            {
+                unsafe
+                {
+                    byte[] aa = new byte[sizeof(gtu_cfg_t)];
+                    fixed (byte* p = aa)
+                    {
+                        gtu_cfg_t* gtu = (gtu_cfg_t*)p;
+                        gtu->jwy_fx = combo_index(jwy_fx_combox);
+                        gtu->gtu_type = combo_index(gtu_type_combox);
+                        gtu->cj_diff = Convert.ToUInt16(gtu_diff_textbox.Text);
+                        gtu->gtu_num = Convert.ToUInt16(gtu_num_textbox.Text);
+                        gtu->arl = Convert.ToUInt16(gtu_arl_textbox.Text);
+                        gtu->szero = Convert.ToUInt16(szero_textbox.Text);
+                        gtu->srange = Convert.ToUInt16(srange_textbox.Text);
+                        gtu->sgain = Convert.ToUInt16(sgain_textbox.Text);
+                        gtu->lzero = Convert.ToUInt16(lzero_textbox.Text);
+                        gtu->lrange = Convert.ToUInt16(lrange_textbox.Text);
+                        gtu->lgain = Convert.ToUInt16(lgain_textbox.Text);
+                    }
+                    MessageBox.Show(send_cmd(comm, CfgData.CFG_WRITE_CMD, CfgData.SUB_GTU_PARA_CMD, 0, aa) ? "下载成功" : "下载失败");
+                }
+            }
+            catch (Exception ex) when (ex is FormatException || ex is OverflowException)
+            {
+                MessageBox.Show("参数格式错误");
+            }
+            catch
+            {
+                show_comm_error();
+            }
+        }
+
+        private unsafe void show_us_cfg(us_cfg_t* us, TextBox station, ComboBox proto, ComboBox master, TextBox baud, ComboBox parity,
+                                        ComboBox databit, ComboBox stopbit, TextBox timeout, TextBox delay)
+        {
+            station.Text = us->station.ToString();
+            proto.SelectedIndex = us->proto;
+            master.SelectedIndex = us->duplex;
+            baud.Text = us->baud.ToString();
+            parity.SelectedIndex = us->parity;
+            databit.Text = us->databits.ToString();
+            stopbit.SelectedIndex = us->stopbits;
+            timeout.Text = us->timeout.ToString();
+            delay.Text = us->delay.ToString();
+        }
+
+        private unsafe void get_us_cfg(us_cfg_t* us, TextBox station, ComboBox proto, ComboBox master, TextBox baud, ComboBox parity,
+                                       ComboBox databit, ComboBox stopbit, TextBox timeout, TextBox delay)
+        {
+            us->station = Convert.ToByte(station.Text);
+            us->proto = combo_index(proto);
+            us->duplex = combo_index(master);
+            us->baud = Convert.ToUInt32(baud.Text);
+            us->parity = combo_index(parity);
+            us->databits = Convert.ToByte(databit.Text);
+            us->stopbits = combo_index(stopbit);
+            us->timeout = Convert.ToUInt16(timeout.Text);
+            us->delay = Convert.ToUInt16(delay.Text);
         }
 
         private void com_para_upload_bt_Click(object sender, EventArgs e)
         {
+            try
+            {
+                byte[] data = read_data(comm, CfgData.CFG_READ_CMD, CfgData.SUB_COM_PARA_CMD, 0);
+                unsafe
+                {
+                    if (data == null || data.Length < sizeof(com_cfg_t))
+                    {
+                        MessageBox.Show("上载失败");
+                        return;
+                    }
+                    fixed (byte* p = data)
+                    {
+                        com_cfg_t* com = (com_cfg_t*)p;
+                        show_us_cfg(&com->rs232_cfg, rs232_station_textbox, rs232_proto_combox, rs232_master_combox, rs232_baud_textbox,
+                                    rs232_parity_combox, rs232_databit_combox, rs232_stopbit_combox, rs232_timeout_textbox, rs232_delay_textbox);
+                        show_us_cfg(&com->rs485_cfg, rs485_station_textbox, rs485_proto_combox, rs485_master_combox, rs485_baud_textbox,
+                                    rs485_parity_combox, rs485_databit_combox, rs485_stopbit_combox, rs485_timeout_textbox, rs485_delay_textbox);
+                        TextBox[] ip = { net_ip1, net_ip2, net_ip3, net_ip4, mask1, mask2, mask3, mask4, gatway1, gateway2, gateway3, gateway4 };
+                        for (int i = 0; i < 4; i++)
+                        {
+                            ip[i].Text = com->net_cfg.net_ip[i].ToString();
+                            ip[4 + i].Text = com->net_cfg.net_mask[i].ToString();
+                            ip[8 + i].Text = com->net_cfg.net_gateway[i].ToString();
+                        }
+                        zb_ch.Text = com->hac_cfg.byCH.ToString();
+                        zb_panid.Text = com->hac_cfg.wID.ToString();
+                        zb_grp.Text = com->hac_cfg.byGroup.ToString();
+                    }
+                }
+            }
+            catch
+            {
+                show_comm_error();
+            }
         }
 
         private void com_para_download_bt_Click(object sender, EventArgs e)
         {
+            try
+            {
+                unsafe
+                {
+                    byte[] aa = new byte[sizeof(com_cfg_t)];
+                    fixed (byte* p = aa)
+                    {
+                        com_cfg_t* com = (com_cfg_t*)p;
+                        get_us_cfg(&com->rs232_cfg, rs232_station_textbox, rs232_proto_combox, rs232_master_combox, rs232_baud_textbox,
+                                   rs232_parity_combox, rs232_databit_combox, rs232_stopbit_combox, rs232_timeout_textbox, rs232_delay_textbox);
+                        get_us_cfg(&com->rs485_cfg, rs485_station_textbox, rs485_proto_combox, rs485_master_combox, rs485_baud_textbox,
+                                   rs485_parity_combox, rs485_databit_combox, rs485_stopbit_combox, rs485_timeout_textbox, rs485_delay_textbox);
+                        TextBox[] ip = { net_ip1, net_ip2, net_ip3, net_ip4, mask1, mask2, mask3, mask4, gatway1, gateway2, gateway3, gateway4 };
+                        for (int i = 0; i < 4; i++)
+                        {
+                            com->net_cfg.net_ip[i] = Convert.ToByte(ip[i].Text);
+                            com->net_cfg.net_mask[i] = Convert.ToByte(ip[4 + i].Text);
+                            com->net_cfg.net_gateway[i] = Convert.ToByte(ip[8 + i].Text);
+                        }
+                        com->hac_cfg.byCH = Convert.ToByte(zb_ch.Text);
+                        com->hac_cfg.wID = Convert.ToUInt16(zb_panid.Text);
+                        com->hac_cfg.byGroup = Convert.ToByte(zb_grp.Text);
+                    }
+                    MessageBox.Show(send_cmd(comm, CfgData.CFG_WRITE_CMD, CfgData.SUB_COM_PARA_CMD, 0, aa) ? "下载成功" : "下载失败");
+                }
+            }
+            catch (Exception ex) when (ex is FormatException || ex is OverflowException)
+            {
+                MessageBox.Show("参数格式错误");
+            }
+            catch
+            {
+                show_comm_error();
+            }
         }
 
         private void ai_para_up_bt_Click(object sender, EventArgs e)

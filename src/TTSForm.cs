@@ -6,7 +6,6 @@ namespace SL305_APP_V100
     public partial class TTSForm : Form
     {
         Comm comm;
-        CfgData cfg = new CfgData();
 
         public TTSForm(Comm comm)
         {
@@ -21,27 +20,19 @@ namespace SL305_APP_V100
 
         private void tts_read_bt_Click(object sender, EventArgs e)
         {
-            byte[] xx;
-            byte[] rec_buf;
             try
             {
-                cfg.sendData(null, CfgData.CFG_CTRL_CMD, CfgData.SUB_CTRL_TTS_RCMD, 0, out xx);
-                comm.send(xx, xx.Length);
-                if (comm.receive(out rec_buf) == 0)
-                {
-                    MessageBox.Show("读取语音设置失败");
-                    return;
-                }
+                byte[] data = Form1.read_data(comm, CfgData.CFG_CTRL_CMD, CfgData.SUB_CTRL_TTS_RCMD, 0);
                 unsafe
                 {
-                    if (rec_buf.Length < sizeof(cfg_data_t) + sizeof(tts_cfg_t))
+                    if (data == null || data.Length < sizeof(tts_cfg_t))
                     {
                         MessageBox.Show("读取语音设置失败");
                         return;
                     }
-                    fixed (byte* p = rec_buf)
+                    fixed (byte* p = data)
                     {
-                        tts_cfg_t* tts = (tts_cfg_t*)(p + sizeof(cfg_data_t));
+                        tts_cfg_t* tts = (tts_cfg_t*)p;
                         tts_time_textbox.Text = tts->time.ToString();
                         tts_text_textbox.Text = CfgData.GetText(tts->data, 124);
                     }
@@ -55,8 +46,6 @@ namespace SL305_APP_V100
 
         private void tts_write_bt_Click(object sender, EventArgs e)
         {
-            byte[] xx;
-            byte[] rec_buf;
             try
             {
                 unsafe
@@ -72,17 +61,10 @@ namespace SL305_APP_V100
                             return;
                         }
                     }
-                    cfg.sendData(aa, CfgData.CFG_CTRL_CMD, CfgData.SUB_CTRL_TTS_WCMD, 0, out xx);
+                    MessageBox.Show(Form1.send_cmd(comm, CfgData.CFG_CTRL_CMD, CfgData.SUB_CTRL_TTS_WCMD, 0, aa) ? "写入成功" : "写入失败");
                 }
-                comm.send(xx, xx.Length);
-                if (comm.receive(out rec_buf) == 0)
-                {
-                    MessageBox.Show("写入失败");
-                    return;
-                }
-                MessageBox.Show("写入成功");
             }
-            catch (FormatException)
+            catch (Exception ex) when (ex is FormatException || ex is OverflowException)
             {
                 MessageBox.Show("参数格式错误");
             }

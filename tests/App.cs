@@ -13,7 +13,7 @@ namespace SL305_APP_V100.Tests
     public sealed class App : IDisposable
     {
         public readonly Rtu rtu = new Rtu();
-        public readonly Form1 form = new Form1();
+        public Form1 form = new Form1();
         public List<string> messages = new List<string>();
         public readonly int port;
 
@@ -23,6 +23,16 @@ namespace SL305_APP_V100.Tests
             form.Show();
             if (open)
                 Connect();
+        }
+
+        // The program closed and started again; the stand-in keeps running.
+        public void Restart()
+        {
+            form.Close();
+            form.Dispose();
+            form = new Form1();
+            form.Show();
+            Connect();
         }
 
         public void Connect()

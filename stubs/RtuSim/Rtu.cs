@@ -25,6 +25,8 @@ namespace SL305_APP_V100
         byte[] tts;
         readonly List<(uint time, string text)> run_log = new List<(uint, string)>();
         readonly List<(uint time, string text)> op_log = new List<(uint, string)>();
+        readonly Dictionary<int, byte[]> para = new Dictionary<int, byte[]>();   // 参数块，键为 (sub_type << 8) | 序号
+        static readonly string[] para_name = { "", "RTU参数", "功图参数", "通信参数", "AI参数", "扫描配置", "设备使能", "设备参数" };
 
         public Rtu()
         {
@@ -149,8 +151,47 @@ namespace SL305_APP_V100
             {
                 case CfgData.CFG_CTRL_CMD:
                     return control(h.sub_type, data);
+                case CfgData.CFG_READ_CMD:
+                    return para_size(h.sub_type) == 0 || h.offset >= para_count(h.sub_type) ? null : get_para(h.sub_type, h.offset);
+                case CfgData.CFG_WRITE_CMD:
+                    if (para_size(h.sub_type) == 0 || h.offset >= para_count(h.sub_type) || data.Length != para_size(h.sub_type))
+                        return null;
+                    para[h.sub_type << 8 | h.offset] = data;
+                    done(para_name[h.sub_type] + (para_count(h.sub_type) > 1 ? " " + h.offset : "") + " 写入");
+                    return null;
             }
             return null;
+        }
+
+        unsafe static int para_size(byte sub)
+        {
+            switch (sub)
+            {
+                case CfgData.SUB_RTU_PARA_CMD: return sizeof(rtu_cfg_t);
+                case CfgData.SUB_GTU_PARA_CMD: return sizeof(gtu_cfg_t);
+                case CfgData.SUB_COM_PARA_CMD: return sizeof(com_cfg_t);
+                case CfgData.SUB_AI_PARA_CMD: return sizeof(ai_cfg_t);
+                case CfgData.SUB_SCAN_PARA_CMD: return sizeof(iom_cfg_t);
+                case CfgData.SUB_DEV_EN_CMD: return sizeof(dev_en_t);
+                case CfgData.SUB_DEV_PARA_CMD: return sizeof(dev_cfg_t);
+            }
+            return 0;
+        }
+
+        static int para_count(byte sub)
+        {
+            if (sub == CfgData.SUB_SCAN_PARA_CMD)
+                return CfgData.MAX_IOM_CONFIG;
+            if (sub == CfgData.SUB_DEV_EN_CMD || sub == CfgData.SUB_DEV_PARA_CMD)
+                return CfgData.MAX_DEV_INFO_NUM;
+            return 1;
+        }
+
+        // 未写过的参数块读出为全 0
+        byte[] get_para(byte sub, int index)
+        {
+            byte[] v;
+            return para.TryGetValue(sub << 8 | index, out v) ? v : new byte[para_size(sub)];
         }
 
         unsafe byte[] control(byte sub, byte[] data)
