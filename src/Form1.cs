@@ -245,6 +245,7 @@ namespace SL305_APP_V100
                 return;
             DevCfgForm dcf = new DevCfgForm(comm, e.RowIndex, ref dev_en_cfg);
             dcf.ShowDialog();
+            show_dev_en_row(e.RowIndex);
         }
 
         private void tts_cfg_bt_Click(object sender, EventArgs e)
@@ -725,30 +726,199 @@ namespace SL305_APP_V100
 
         private void ai_para_up_bt_Click(object sender, EventArgs e)
         {
+            try
+            {
+                byte[] data = read_data(comm, CfgData.CFG_READ_CMD, CfgData.SUB_AI_PARA_CMD, 0);
+                unsafe
+                {
+                    if (data == null || data.Length < sizeof(ai_cfg_t))
+                    {
+                        MessageBox.Show("上载失败");
+                        return;
+                    }
+                    fixed (byte* p = data)
+                    {
+                        ai_cfg_t* ai = (ai_cfg_t*)p;
+                        ai_data_view.Rows.Clear();
+                        for (int i = 0; i < 8; i++)
+                            ai_data_view.Rows.Add("AI" + (i + 1), ai->ai_min[i], ai->ai_max[i], ai->ai_reg[i]);
+                    }
+                }
+            }
+            catch
+            {
+                show_comm_error();
+            }
         }
 
         private void ai_para_dw_bt_Click(object sender, EventArgs e)
         {
+            try
+            {
+                unsafe
+                {
+                    byte[] aa = new byte[sizeof(ai_cfg_t)];
+                    fixed (byte* p = aa)
+                    {
+                        ai_cfg_t* ai = (ai_cfg_t*)p;
+                        for (int i = 0; i < ai_data_view.RowCount && i < 8; i++)
+                        {
+                            ai->ai_min[i] = Convert.ToUInt16(ai_data_view.Rows[i].Cells[1].Value);
+                            ai->ai_max[i] = Convert.ToUInt16(ai_data_view.Rows[i].Cells[2].Value);
+                            ai->ai_reg[i] = Convert.ToUInt16(ai_data_view.Rows[i].Cells[3].Value);
+                        }
+                    }
+                    MessageBox.Show(send_cmd(comm, CfgData.CFG_WRITE_CMD, CfgData.SUB_AI_PARA_CMD, 0, aa) ? "下载成功" : "下载失败");
+                }
+            }
+            catch (Exception ex) when (ex is FormatException || ex is OverflowException)
+            {
+                MessageBox.Show("参数格式错误");
+            }
+            catch
+            {
+                show_comm_error();
+            }
+        }
+
+        private void clear_values(DataGridView view, int first_col)
+        {
+            foreach (DataGridViewRow row in view.Rows)
+                for (int c = first_col; c < view.ColumnCount; c++)
+                    row.Cells[c].Value = null;
         }
 
         private void ai_para_clear_bt_Click(object sender, EventArgs e)
         {
+            clear_values(ai_data_view, 1);
         }
 
         private void scan_para_up_bt_Click(object sender, EventArgs e)
         {
+            try
+            {
+                scan_data_view.Rows.Clear();
+                for (ushort i = 0; i < CfgData.MAX_IOM_CONFIG; i++)
+                {
+                    byte[] data = read_data(comm, CfgData.CFG_READ_CMD, CfgData.SUB_SCAN_PARA_CMD, i);
+                    unsafe
+                    {
+                        if (data == null || data.Length < sizeof(iom_cfg_t))
+                        {
+                            MessageBox.Show("上载失败");
+                            return;
+                        }
+                        fixed (byte* p = data)
+                        {
+                            iom_cfg_t* iom = (iom_cfg_t*)p;
+                            scan_data_view.Rows.Add(iom->station, iom->signal_type, iom->scan_time, iom->s_addr, iom->d_addr,
+                                                    iom->reg_num, iom->state, iom->err_count);
+                        }
+                    }
+                }
+            }
+            catch
+            {
+                show_comm_error();
+            }
         }
 
         private void scan_para_dw_bt_Click(object sender, EventArgs e)
         {
+            try
+            {
+                unsafe
+                {
+                    byte[] aa = new byte[sizeof(iom_cfg_t)];
+                    for (ushort i = 0; i < scan_data_view.RowCount; i++)
+                    {
+                        DataGridViewCellCollection cells = scan_data_view.Rows[i].Cells;
+                        fixed (byte* p = aa)
+                        {
+                            iom_cfg_t* iom = (iom_cfg_t*)p;
+                            iom->station = Convert.ToByte(cells[0].Value);
+                            iom->signal_type = Convert.ToByte(cells[1].Value);
+                            iom->scan_time = Convert.ToByte(cells[2].Value);
+                            iom->s_addr = Convert.ToUInt16(cells[3].Value);
+                            iom->d_addr = Convert.ToUInt16(cells[4].Value);
+                            iom->reg_num = Convert.ToUInt16(cells[5].Value);
+                            iom->state = Convert.ToByte(cells[6].Value);
+                            iom->err_count = Convert.ToUInt16(cells[7].Value);
+                        }
+                        if (!send_cmd(comm, CfgData.CFG_WRITE_CMD, CfgData.SUB_SCAN_PARA_CMD, i, aa))
+                        {
+                            MessageBox.Show("下载失败");
+                            return;
+                        }
+                    }
+                    MessageBox.Show("下载成功");
+                }
+            }
+            catch (Exception ex) when (ex is FormatException || ex is OverflowException)
+            {
+                MessageBox.Show("参数格式错误");
+            }
+            catch
+            {
+                show_comm_error();
+            }
         }
 
         private void scan_para_clear_bt_Click(object sender, EventArgs e)
         {
+            clear_values(scan_data_view, 0);
+        }
+
+        private void scan_data_view_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex < 0 || e.ColumnIndex < 0)
+                return;
+            scan_data_view.ReadOnly = false;
+            scan_data_view.Columns[e.ColumnIndex].ReadOnly = false;
+            scan_data_view.CurrentCell = scan_data_view[e.ColumnIndex, e.RowIndex];
+            scan_data_view.BeginEdit(true);
+        }
+
+        private void show_dev_en_row(int i)
+        {
+            unsafe
+            {
+                fixed (byte* p = &dev_en_cfg[i * 32])
+                {
+                    dev_en_t* en = (dev_en_t*)p;
+                    dev_en_data_view.Rows[i].SetValues(CfgData.GetText(en->dev_name, 16), en->dev_en, en->con_tp, en->id,
+                                                       en->man_en, en->timeout, "设置");
+                }
+            }
         }
 
         private void dev_en_up_bt_Click(object sender, EventArgs e)
         {
+            try
+            {
+                dev_en_data_view.Rows.Clear();
+                for (ushort i = 0; i < CfgData.MAX_DEV_INFO_NUM; i++)
+                {
+                    byte[] data = read_data(comm, CfgData.CFG_READ_CMD, CfgData.SUB_DEV_EN_CMD, i);
+                    if (data == null || data.Length < 32)
+                    {
+                        MessageBox.Show("上载失败");
+                        return;
+                    }
+                    Buffer.BlockCopy(data, 0, dev_en_cfg, i * 32, 32);
+                    dev_en_data_view.Rows.Add();
+                    show_dev_en_row(i);
+                }
+            }
+            catch
+            {
+                show_comm_error();
+            }
+        }
+
+        private void dev_en_data_view_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            dev_en_data_view_CellContentClick(sender, new DataGridViewCellEventArgs(dev_en_data_view.ColumnCount - 1, e.RowIndex));
         }
 
         private void runlog_bt_Click(object sender, EventArgs e)
@@ -764,14 +934,6 @@ namespace SL305_APP_V100
         }
 
         private void update_bt_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void scan_data_view_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
-        {
-        }
-
-        private void dev_en_data_view_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
         }
 

@@ -69,6 +69,21 @@ namespace SL305_APP_V100.Tests
             return Run(() => Get<Button>(name).PerformClick(), dialog);
         }
 
+        // A grid event as the user's mouse raises it: "OnCellDoubleClick" or "OnCellContentClick".
+        public List<string> Cell(string grid, string evt, int col, int row, Action<Form> dialog = null)
+        {
+            DataGridView view = Get<DataGridView>(grid);
+            MethodInfo m = typeof(DataGridView).GetMethod(evt, BindingFlags.NonPublic | BindingFlags.Instance);
+            return Run(() => m.Invoke(view, new object[] { new DataGridViewCellEventArgs(col, row) }), dialog);
+        }
+
+        // One of Form1's handlers called with event arguments that no control of the form can raise.
+        public List<string> Handler(string name, EventArgs args, Action<Form> dialog = null)
+        {
+            MethodInfo m = typeof(Form1).GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance);
+            return Run(() => m.Invoke(form, new object[] { form, args }), dialog);
+        }
+
         public List<string> Run(Action act, Action<Form> dialog = null)
         {
             List<string> shown = new List<string>();
