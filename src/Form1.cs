@@ -303,16 +303,106 @@ namespace SL305_APP_V100
         private void gtu_bt_Click(object sender, EventArgs e)
         {
             gtu_panel.BringToFront();
+            get_card_data(CfgData.SUB_LTU_CMD, gtu_chart, gtu_xline, gtu_yline, para_gtu_checkbox, para_gtu_num, para_gtu_id, para_gtu_time,
+                          para_gtu_slen, para_gtu_scci, para_gtu_tlen, para_gtu_s0pt, para_gtu_upnum, para_gtu_max, para_gtu_min);
         }
 
         private void itu_bt_Click(object sender, EventArgs e)
         {
             atu_panel.BringToFront();
+            get_card_data(CfgData.SUB_ATU_CMD, atu_chart, atu_xline, atu_yline, para_atu_checkbox, para_atu_num, para_atu_id, para_atu_time,
+                          para_atu_slen, para_atu_scci, para_atu_tlen, para_atu_s0pt, para_atu_upnum, para_atu_max, para_atu_min);
         }
 
         private void ptu_bt_Click(object sender, EventArgs e)
         {
             ptu_panel.BringToFront();
+            get_card_data(CfgData.SUB_PTU_CMD, ptu_chart, ptu_xline, ptu_yline, para_ptu_checkbox, para_ptu_num, para_ptu_id, para_ptu_time,
+                          para_ptu_slen, para_ptu_scci, para_ptu_tlen, para_ptu_s0pt, para_ptu_upnum, para_ptu_max, para_ptu_min);
+        }
+
+        // 读功图的点数据(位移、载荷、电流或功率)，每帧最多 100 点，首点序号放在 offset
+        private ushort[] read_points(byte sub_type, int count)
+        {
+            ushort[] pts = new ushort[count];
+            for (int first = 0; first < count; first += 100)
+            {
+                ushort n = (ushort)Math.Min(100, count - first);
+                byte[] data = read_data(comm, CfgData.CFG_RDATA_CMD, sub_type, (ushort)first, n);
+                if (data == null || data.Length < n * 2)
+                    return null;
+                Buffer.BlockCopy(data, 0, pts, first * 2, n * 2);
+            }
+            return pts;
+        }
+
+        // 读功图头 gtu_para_t 和点数据，画功图(数值-位移)、位移曲线和数值曲线；value_cmd: SUB_LTU_CMD/SUB_ATU_CMD/SUB_PTU_CMD
+        private void get_card_data(byte value_cmd, Chart chart, Chart xline, Chart yline, CheckBox add, TextBox num, TextBox id, TextBox time,
+                                   TextBox slen, TextBox scci, TextBox tlen, TextBox s0pt, TextBox upnum, TextBox max, TextBox min)
+        {
+            try
+            {
+                byte[] data = read_data(comm, CfgData.CFG_RDATA_CMD, CfgData.SUB_GTU_INFO_CMD, 0);
+                int count;
+                unsafe
+                {
+                    if (data == null || data.Length < sizeof(gtu_para_t))
+                    {
+                        MessageBox.Show("读取功图失败");
+                        return;
+                    }
+                    fixed (byte* p = data)
+                    {
+                        gtu_para_t* gtu = (gtu_para_t*)p;
+                        ushort[] max_min = { gtu->max_zh, gtu->min_zh, gtu->max_dl, gtu->min_dl, gtu->max_gl, gtu->min_gl };
+                        int k = 2 * (value_cmd - CfgData.SUB_LTU_CMD);
+                        count = gtu->num;
+                        num.Text = gtu->num.ToString();
+                        id.Text = gtu->id.ToString();
+                        time.Text = gtu->time.ToString();
+                        slen.Text = (gtu->slen / 100.0).ToString("0.00");
+                        scci.Text = (gtu->syst / 100.0).ToString("0.00");
+                        tlen.Text = (gtu->tlen / 100.0).ToString("0.00");
+                        s0pt.Text = (gtu->s0pt / 100.0).ToString("0.00");
+                        upnum.Text = gtu->upnum.ToString();
+                        max.Text = (max_min[k] / 100.0).ToString("0.00");
+                        min.Text = (max_min[k + 1] / 100.0).ToString("0.00");
+                    }
+                }
+                ushort[] s = read_points(CfgData.SUB_STU_CMD, count);
+                ushort[] v = read_points(value_cmd, count);
+                if (s == null || v == null)
+                {
+                    MessageBox.Show("读取功图失败");
+                    return;
+                }
+                foreach (Chart c in new Chart[] { chart, xline, yline })
+                {
+                    if (!add.Checked)
+                    {
+                        while (c.Series.Count > 1)
+                            c.Series.RemoveAt(1);
+                        c.Series[0].Points.Clear();
+                    }
+                    else if (c.Series[c.Series.Count - 1].Points.Count > 0)
+                        c.Series.Add(new Series { ChartArea = c.Series[0].ChartArea, ChartType = c.Series[0].ChartType });
+                }
+                Series card = chart.Series[chart.Series.Count - 1];
+                Series xs = xline.Series[xline.Series.Count - 1];
+                Series ys = yline.Series[yline.Series.Count - 1];
+                for (int i = 0; i < count; i++)
+                {
+                    card.Points.AddXY(s[i] / 100.0, v[i] / 100.0);
+                    xs.Points.AddXY(i, s[i] / 100.0);
+                    ys.Points.AddXY(i, v[i] / 100.0);
+                }
+                if (count > 0)
+                    card.Points.AddXY(s[0] / 100.0, v[0] / 100.0);
+            }
+            catch
+            {
+                show_comm_error();
+            }
         }
 
         private void nml_bt_Click(object sender, EventArgs e)

@@ -4,6 +4,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
@@ -26,6 +27,7 @@ namespace SL305_APP_V100
         readonly List<(uint time, string text)> run_log = new List<(uint, string)>();
         readonly List<(uint time, string text)> op_log = new List<(uint, string)>();
         readonly Dictionary<int, byte[]> para = new Dictionary<int, byte[]>();   // 参数块，键为 (sub_type << 8) | 序号
+        ushort card_id;
         static readonly string[] para_name = { "", "RTU参数", "功图参数", "通信参数", "AI参数", "扫描配置", "设备使能", "设备参数" };
 
         public Rtu()
@@ -151,6 +153,8 @@ namespace SL305_APP_V100
             {
                 case CfgData.CFG_CTRL_CMD:
                     return control(h.sub_type, data);
+                case CfgData.CFG_RDATA_CMD:
+                    return read_data(h.sub_type, h.offset, h.len);
                 case CfgData.CFG_READ_CMD:
                     return para_size(h.sub_type) == 0 || h.offset >= para_count(h.sub_type) ? null : get_para(h.sub_type, h.offset);
                 case CfgData.CFG_WRITE_CMD:
@@ -161,6 +165,79 @@ namespace SL305_APP_V100
                     return null;
             }
             return null;
+        }
+
+        unsafe byte[] read_data(byte sub, ushort offset, ushort len)
+        {
+            switch (sub)
+            {
+                case CfgData.SUB_GTU_INFO_CMD:
+                    gtu_para_t g = card_head();
+                    g.id = ++card_id;
+                    return bytes(&g, sizeof(gtu_para_t));
+                case CfgData.SUB_STU_CMD:
+                case CfgData.SUB_LTU_CMD:
+                case CfgData.SUB_ATU_CMD:
+                case CfgData.SUB_PTU_CMD:
+                    ushort[] pts = card()[sub - CfgData.SUB_STU_CMD];
+                    if (len == 0 || offset + len > pts.Length)
+                        return null;
+                    byte[] r = new byte[len * 2];
+                    Buffer.BlockCopy(pts, offset * 2, r, 0, r.Length);
+                    return r;
+            }
+            return null;
+        }
+
+        unsafe gtu_cfg_t gtu_cfg()
+        {
+            fixed (byte* p = get_para(CfgData.SUB_GTU_PARA_CMD, 0))
+                return *(gtu_cfg_t*)p;
+        }
+
+        // 抽油机一个冲程的功图：位移、载荷(0.01kN)、电流(0.01A)、功率(0.01kW)，由功图参数、变频频率和平衡度算出
+        ushort[][] card()
+        {
+            gtu_cfg_t g = gtu_cfg();
+            int n = g.gtu_num > 1 ? g.gtu_num : 200;
+            int stroke = g.srange > 0 ? g.srange : 300;
+            ushort[][] c = { new ushort[n], new ushort[n], new ushort[n], new ushort[n] };
+            for (int i = 0; i < n; i++)
+            {
+                double a = 2 * Math.PI * i / n, sin = Math.Sin(a);
+                double amp = 2000 + 1000 * (sin > 0 ? sin : -sin * phd / 100.0);
+                c[0][i] = (ushort)Math.Round(stroke * (1 - Math.Cos(a)) / 2);
+                c[1][i] = (ushort)Math.Round(3000 + 1500 * sin);
+                c[2][i] = (ushort)Math.Round(amp);
+                c[3][i] = (ushort)Math.Round(amp * 0.56);
+            }
+            return c;
+        }
+
+        gtu_para_t card_head()
+        {
+            ushort[][] c = card();
+            int n = c[0].Length;
+            int period = bp_value > 0 ? 600000 / bp_value : 12000;   // 一个冲程(ms)
+            gtu_para_t g = new gtu_para_t();
+            g.mode = gtu_cfg().gtu_type;
+            g.num = (ushort)n;
+            g.time = (ushort)(period / n);
+            g.slen = c[0].Max();
+            g.tlen = (ushort)(period / 10);
+            g.syst = (ushort)(6000000 / period);
+            for (int i = 1; i < n; i++)
+                if (c[0][i] > c[0][i - 1])
+                    g.upnum++;
+            g.s0pt = (ushort)(g.upnum * g.time / 10);
+            g.phd = phd;
+            g.max_zh = c[1].Max();
+            g.min_zh = c[1].Min();
+            g.max_dl = c[2].Max();
+            g.min_dl = c[2].Min();
+            g.max_gl = c[3].Max();
+            g.min_gl = c[3].Min();
+            return g;
         }
 
         unsafe static int para_size(byte sub)
