@@ -10,6 +10,7 @@ using System.Windows.Forms.DataVisualization.Charting;
 using System.Threading;
 using System.IO.Ports;
 using System.Net.Sockets;
+using System.IO;
 
 namespace SL305_APP_V100
 {
@@ -26,6 +27,7 @@ namespace SL305_APP_V100
             InitializeComponent();
             comboBox_port.Items.AddRange(SerialPort.GetPortNames());
             comboBox_port.SelectedIndex = 0;
+            mDocument.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "RegMap.xml"));
         }
 
         private void get_nml_view()
@@ -72,7 +74,7 @@ namespace SL305_APP_V100
                                     ushort addr = Convert.ToUInt16(((XmlElement)tagNodes.Item(i)).GetAttribute("modaddr"));
                                     float k = (float)Convert.ToDouble(((XmlElement)tagNodes.Item(i)).GetAttribute("k"));
                                     float b = (float)Convert.ToDouble(((XmlElement)tagNodes.Item(i)).GetAttribute("b"));
-                                    if (addr - start >= 0 && addr - start < cfg_data_o->len)
+                                    if (addr - start >= 0 && addr - start < cfg_data_o->len / 2)
                                     {
                                         float vv = 0;
                                         switch (datatype)
@@ -408,11 +410,39 @@ namespace SL305_APP_V100
         private void nml_bt_Click(object sender, EventArgs e)
         {
             nml_panel.BringToFront();
+            nml_data_view.Rows.Clear();
+            get_nml_view();
         }
 
         private void dev_bt_Click(object sender, EventArgs e)
         {
             dev_mng_panel.BringToFront();
+            try
+            {
+                dev_mng_view.Rows.Clear();
+                for (ushort i = 0; i < CfgData.MAX_DEV_INFO_NUM; i++)
+                {
+                    byte[] data = read_data(comm, CfgData.CFG_RDATA_CMD, CfgData.SUB_DEV_INFO_CMD, i);
+                    unsafe
+                    {
+                        if (data == null || data.Length < sizeof(dev_info_t))
+                        {
+                            MessageBox.Show("读取设备信息失败");
+                            return;
+                        }
+                        fixed (byte* p = data)
+                        {
+                            dev_info_t* dev = (dev_info_t*)p;
+                            dev_mng_view.Rows.Add(CfgData.GetText(dev->dev_name, 16), dev->con_id, dev->fault_code.ToString("X"), dev->dev_state,
+                                                  dev->run_time, dev->rtx_num, dev->fail_num);
+                        }
+                    }
+                }
+            }
+            catch
+            {
+                show_comm_error();
+            }
         }
 
         private void oper_bt_Click(object sender, EventArgs e)
@@ -529,7 +559,7 @@ namespace SL305_APP_V100
                 MessageBox.Show("请查看连接状况");
         }
 
-        // 读一块数据：返回应答的数据部分，无应答或无数据返回 null
+        // 读一块数据：返回应答的数据部分(无数据时长度为 0)，无应答返回 null
         internal static byte[] read_data(Comm comm, byte cmd_type, byte sub_type, ushort offset, ushort len = 0)
         {
             byte[] xx;
@@ -542,7 +572,7 @@ namespace SL305_APP_V100
             {
                 byte[] data = new byte[rec_buf.Length - sizeof(cfg_data_t)];
                 Buffer.BlockCopy(rec_buf, sizeof(cfg_data_t), data, 0, data.Length);
-                return data.Length == 0 ? null : data;
+                return data;
             }
         }
 
@@ -1011,16 +1041,51 @@ namespace SL305_APP_V100
             dev_en_data_view_CellContentClick(sender, new DataGridViewCellEventArgs(dev_en_data_view.ColumnCount - 1, e.RowIndex));
         }
 
+        // 读日志，逐条(序号放在 offset)读到装置没有更多为止
+        private void get_log(byte sub_type)
+        {
+            try
+            {
+                log_data_view.Rows.Clear();
+                for (ushort i = 0; i < ushort.MaxValue; i++)
+                {
+                    byte[] data = read_data(comm, CfgData.CFG_SYS_INFO_CMD, sub_type, i);
+                    unsafe
+                    {
+                        if (data == null)
+                        {
+                            MessageBox.Show("读取日志失败");
+                            return;
+                        }
+                        if (data.Length < sizeof(oplog_t))
+                            return;
+                        fixed (byte* p = data)
+                        {
+                            oplog_t* log = (oplog_t*)p;
+                            log_data_view.Rows.Add(CfgData.Sec2DateTime(log->time).ToString(), log->type, CfgData.GetText(log->desc, 56));
+                        }
+                    }
+                }
+            }
+            catch
+            {
+                show_comm_error();
+            }
+        }
+
         private void runlog_bt_Click(object sender, EventArgs e)
         {
+            get_log(CfgData.SUB_RUNLOG_CMD);
         }
 
         private void operlog_bt_Click(object sender, EventArgs e)
         {
+            get_log(CfgData.SUB_OPLOG_CMD);
         }
 
         private void reclog_bt_Click(object sender, EventArgs e)
         {
+            get_log(CfgData.SUB_REC_RCMD);
         }
 
         private void update_bt_Click(object sender, EventArgs e)

@@ -28,12 +28,20 @@ namespace SL305_APP_V100
         readonly List<(uint time, string text)> op_log = new List<(uint, string)>();
         readonly Dictionary<int, byte[]> para = new Dictionary<int, byte[]>();   // 参数块，键为 (sub_type << 8) | 序号
         ushort card_id;
+        readonly DateTime start = DateTime.Now;
+        readonly List<(uint time, string text)> rec_log = new List<(uint, string)>();
+        readonly ushort[] rtx_num = new ushort[CfgData.MAX_DEV_INFO_NUM];
+        readonly ushort[] fail_num = new ushort[CfgData.MAX_DEV_INFO_NUM];
         static readonly string[] para_name = { "", "RTU参数", "功图参数", "通信参数", "AI参数", "扫描配置", "设备使能", "设备参数" };
 
         public Rtu()
         {
             unsafe { tts = new byte[sizeof(tts_cfg_t)]; }
             run_log.Add((rtu_time(), "RTU启动"));
+            // 维修记录：现场维护时写入装置的几条
+            rec_log.Add(((uint)(DateTime.Now.AddDays(-92) - base_time).TotalSeconds, "更换皮带"));
+            rec_log.Add(((uint)(DateTime.Now.AddDays(-31) - base_time).TotalSeconds, "电机保养，加注润滑脂"));
+            rec_log.Add(((uint)(DateTime.Now.AddDays(-6) - base_time).TotalSeconds, "调整平衡块"));
         }
 
         public static void Main(string[] args)
@@ -155,6 +163,16 @@ namespace SL305_APP_V100
                     return control(h.sub_type, data);
                 case CfgData.CFG_RDATA_CMD:
                     return read_data(h.sub_type, h.offset, h.len);
+                case CfgData.CFG_SYS_INFO_CMD:
+                    List<(uint time, string text)> log = h.sub_type == CfgData.SUB_RUNLOG_CMD ? run_log
+                        : h.sub_type == CfgData.SUB_OPLOG_CMD ? op_log : h.sub_type == CfgData.SUB_REC_RCMD ? rec_log : null;
+                    if (log == null || h.offset >= log.Count)
+                        return null;
+                    oplog_t e = new oplog_t();
+                    e.time = log[h.offset].time + 946684800u;   // 日志时间从 1970-01-01 起计
+                    e.type = (ushort)(h.sub_type - CfgData.SUB_RUNLOG_CMD);
+                    CfgData.SetText(log[h.offset].text, e.desc, 56);
+                    return bytes(&e, sizeof(oplog_t));
                 case CfgData.CFG_READ_CMD:
                     return para_size(h.sub_type) == 0 || h.offset >= para_count(h.sub_type) ? null : get_para(h.sub_type, h.offset);
                 case CfgData.CFG_WRITE_CMD:
@@ -185,8 +203,85 @@ namespace SL305_APP_V100
                     byte[] r = new byte[len * 2];
                     Buffer.BlockCopy(pts, offset * 2, r, 0, r.Length);
                     return r;
+                case CfgData.SUB_NML_CMD:
+                    Dictionary<int, ushort> regs = registers();
+                    byte[] v = new byte[len * 2];
+                    for (int i = 0; i < len; i++)
+                    {
+                        ushort x;
+                        regs.TryGetValue(offset + i, out x);
+                        v[2 * i] = (byte)x;
+                        v[2 * i + 1] = (byte)(x >> 8);
+                    }
+                    return v;
+                case CfgData.SUB_DEV_INFO_CMD:
+                    return offset < CfgData.MAX_DEV_INFO_NUM ? dev_info(offset) : null;
             }
             return null;
+        }
+
+        // 常规数据寄存器，由装置状态算出(与 RegMap.xml 对应)
+        Dictionary<int, ushort> registers()
+        {
+            gtu_para_t g = card_head();
+            Dictionary<int, ushort> r = new Dictionary<int, ushort>();
+            put32(r, 0, rtu_time(), false);
+            r[2] = run_state;
+            r[3] = (ushort)(bp_value * 100);
+            r[4] = ph_state;
+            r[5] = phd;
+            put32(r, 6, (uint)(g.max_zh * 10), true);
+            put32(r, 8, BitConverter.ToUInt32(BitConverter.GetBytes(g.slen / 100f), 0), false);
+            put32(r, 10, BitConverter.ToUInt32(BitConverter.GetBytes(g.syst / 100f), 0), true);
+            put32(r, 12, (uint)op_log.Count, true);
+            r[100] = (ushort)(short)(g.min_zh - g.max_zh);
+            r[101] = g.max_dl;
+            put32(r, 102, (uint)(DateTime.Now - start).TotalSeconds, false);
+            return r;
+        }
+
+        // 32 位数占两个寄存器；high_first 为高字在前(swap=1)
+        static void put32(Dictionary<int, ushort> r, int addr, uint v, bool high_first)
+        {
+            r[addr] = (ushort)(high_first ? v >> 16 : v);
+            r[addr + 1] = (ushort)(high_first ? v : v >> 16);
+        }
+
+        // 设备信息：由设备使能表和设备参数组成，收发与失败计数由本机轮询累计
+        unsafe byte[] dev_info(int i)
+        {
+            dev_info_t info = new dev_info_t();
+            fixed (byte* pe = get_para(CfgData.SUB_DEV_EN_CMD, i), pc = get_para(CfgData.SUB_DEV_PARA_CMD, i))
+            {
+                dev_en_t* en = (dev_en_t*)pe;
+                dev_cfg_t* cfg = (dev_cfg_t*)pc;
+                Buffer.MemoryCopy(en->dev_name, info.dev_name, 16, 16);
+                Buffer.MemoryCopy(cfg->ser_num, info.ser_num, 16, 16);
+                info.dev_addr[0] = cfg->dev_addr[0];
+                info.dev_addr[1] = cfg->dev_addr[1];
+                info.dev_en = en->dev_en;
+                info.con_type = en->con_tp;
+                info.con_id = en->id;
+                info.manuf = cfg->manuf;
+                info.dev_type = cfg->dev_type;
+                info.hd_ver = cfg->hd_ver;
+                info.sf_ver = cfg->sf_ver;
+                if (en->dev_en != 0)
+                {
+                    if (en->id == 0)
+                        fail_num[i]++;
+                    else
+                        rtx_num[i]++;
+                    info.run_time = (uint)(DateTime.Now - start).TotalSeconds;
+                    info.last_time = rtu_time();
+                }
+                info.fail_flag = (byte)(en->dev_en != 0 && en->id == 0 ? 1 : 0);
+                info.fault_code = info.fail_flag;
+                info.dev_state = (byte)(en->dev_en != 0 ? 0 : 1);
+                info.rtx_num = rtx_num[i];
+                info.fail_num = fail_num[i];
+            }
+            return bytes(&info, sizeof(dev_info_t));
         }
 
         unsafe gtu_cfg_t gtu_cfg()
