@@ -1088,8 +1088,74 @@ namespace SL305_APP_V100
             get_log(CfgData.SUB_REC_RCMD);
         }
 
+        // 发一帧固件命令并等装置应答；失败时提示原因并返回 false
+        private bool down_step(byte[] data, byte cmd_type, uint offset, uint len)
+        {
+            byte[] xx;
+            byte[] rec_buf;
+            cfg.sendDownData(data, cmd_type, 0, offset, len, out xx);
+            comm.send(xx, xx.Length);
+            unsafe
+            {
+                if (comm.receive(out rec_buf) == 0 || rec_buf.Length < sizeof(cfg_down_t))
+                {
+                    MessageBox.Show("固件更新失败：装置无应答");
+                    return false;
+                }
+                fixed (byte* p = rec_buf)
+                {
+                    cfg_down_t* ack = (cfg_down_t*)p;
+                    if (ack->cmd_type != CfgData.DOWN_CMD_ERROR)
+                        return true;
+                    string cause;
+                    switch (ack->sub_type)
+                    {
+                        case CfgData.SUB_CMD_ERR_CMD: cause = "命令错误"; break;
+                        case CfgData.SUB_CMD_ERR_ERASE: cause = "擦除失败"; break;
+                        case CfgData.SUB_CMD_ERR_WRITE: cause = "写入失败"; break;
+                        case CfgData.SUB_CMD_ERR_UNLOCK: cause = "解锁失败"; break;
+                        case CfgData.SUB_CMD_ERR_LOCK: cause = "加锁失败"; break;
+                        case CfgData.SUB_CMD_ERR_CRC: cause = "校验错误"; break;
+                        default: cause = "错误码 " + ack->sub_type; break;
+                    }
+                    MessageBox.Show("固件更新失败：" + cause);
+                    return false;
+                }
+            }
+        }
+
         private void update_bt_Click(object sender, EventArgs e)
         {
+            OpenFileDialog ofd = new OpenFileDialog();
+            ofd.Title = "选择固件文件";
+            if (ofd.ShowDialog() != DialogResult.OK)
+                return;
+            try
+            {
+                byte[] file = File.ReadAllBytes(ofd.FileName);
+                uint sum = 0;
+                foreach (byte b in file)
+                    sum += b;
+                byte[] info = new byte[8];
+                BitConverter.GetBytes((uint)file.Length).CopyTo(info, 0);
+                BitConverter.GetBytes(sum).CopyTo(info, 4);
+                if (!down_step(info, CfgData.DOWN_CMD_FILEINFO, 0, 8))
+                    return;
+                for (int pos = 0; pos < file.Length; pos += 512)
+                {
+                    byte[] piece = new byte[Math.Min(512, file.Length - pos)];
+                    Buffer.BlockCopy(file, pos, piece, 0, piece.Length);
+                    if (!down_step(piece, CfgData.DOWN_CMD_DOWN, (uint)pos, (uint)piece.Length))
+                        return;
+                }
+                if (!down_step(null, CfgData.DOWN_CMD_SAVE, 0, 0) || !down_step(null, CfgData.DOWN_CMD_REBOOT, 0, 0))
+                    return;
+                MessageBox.Show("固件更新成功");
+            }
+            catch
+            {
+                show_comm_error();
+            }
         }
 
         protected override void Dispose(bool disposing)

@@ -28,6 +28,10 @@ namespace SL305_APP_V100
         readonly List<(uint time, string text)> op_log = new List<(uint, string)>();
         readonly Dictionary<int, byte[]> para = new Dictionary<int, byte[]>();   // 参数块，键为 (sub_type << 8) | 序号
         ushort card_id;
+        const int flash_size = 256 * 1024;
+        byte[] image;                        // 正在接收的固件
+        uint image_sum;
+        public byte[] firmware;              // 已保存的固件
         readonly DateTime start = DateTime.Now;
         readonly List<(uint time, string text)> rec_log = new List<(uint, string)>();
         readonly ushort[] rtx_num = new ushort[CfgData.MAX_DEV_INFO_NUM];
@@ -425,10 +429,62 @@ namespace SL305_APP_V100
             return null;
         }
 
+        // 固件更新：文件信息(大小、校验和)，分段数据，保存(校验)，重启
         byte[] down(cfg_down_t h, byte[] data)
         {
+            byte err = 0;
+            switch (h.cmd_type)
+            {
+                case CfgData.DOWN_CMD_FILEINFO:
+                    if (data.Length != 8)
+                        err = CfgData.SUB_CMD_ERR_CMD;
+                    else if (BitConverter.ToUInt32(data, 0) > flash_size)
+                        err = CfgData.SUB_CMD_ERR_ERASE;
+                    else
+                    {
+                        image = new byte[BitConverter.ToUInt32(data, 0)];
+                        image_sum = BitConverter.ToUInt32(data, 4);
+                    }
+                    break;
+                case CfgData.DOWN_CMD_DOWN:
+                    if (image == null)
+                        err = CfgData.SUB_CMD_ERR_CMD;
+                    else if ((long)h.offset + data.Length > image.Length)
+                        err = CfgData.SUB_CMD_ERR_WRITE;
+                    else
+                        Buffer.BlockCopy(data, 0, image, (int)h.offset, data.Length);
+                    break;
+                case CfgData.DOWN_CMD_SAVE:
+                    uint sum = 0;
+                    foreach (byte b in image ?? new byte[0])
+                        sum += b;
+                    if (image == null)
+                        err = CfgData.SUB_CMD_ERR_CMD;
+                    else if (sum != image_sum)
+                        err = CfgData.SUB_CMD_ERR_CRC;
+                    else
+                    {
+                        firmware = image;
+                        image = null;
+                        done("固件更新");
+                    }
+                    break;
+                case CfgData.DOWN_CMD_REBOOT:
+                    run_log.Add((rtu_time(), "重启"));
+                    run_state = 2;
+                    bp_value = 0;
+                    bp_state = 0;
+                    ph_state = 1;
+                    break;
+                default:
+                    err = CfgData.SUB_CMD_ERR_CMD;
+                    break;
+            }
             byte[] frame;
-            cfg.sendDownData(null, CfgData.DOWN_CMD_ERROR, CfgData.SUB_CMD_ERR_CMD, h.offset, 0, out frame);
+            if (err != 0)
+                cfg.sendDownData(null, CfgData.DOWN_CMD_ERROR, err, h.offset, 0, out frame);
+            else
+                cfg.sendDownData(null, h.cmd_type, 0, h.offset, 0, out frame);
             return frame;
         }
     }
