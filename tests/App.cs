@@ -15,6 +15,8 @@ namespace SL305_APP_V100.Tests
         public readonly Rtu rtu = new Rtu();
         public Form1 form = new Form1();
         public List<string> messages = new List<string>();
+        readonly List<Form> handed = new List<Form>();   // dialogs given to a test's own hands
+        List<string> sink;                               // where the innermost Run collects messages
         public readonly int port;
 
         public App(bool open = true)
@@ -86,24 +88,32 @@ namespace SL305_APP_V100.Tests
 
         public List<string> Run(Action act, Action<Form> dialog = null)
         {
-            List<string> shown = new List<string>();
+            List<string> shown = new List<string>(), outer = sink;
+            sink = shown;
             Timer timer = new Timer { Interval = 30 };
             timer.Tick += (s, e) =>
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                 {
-                    if (f == form || !f.Visible)
+                    if (f == form || !f.Visible || handed.Contains(f))
                         continue;
                     if (f.GetType().Name == "MessageBoxForm")
                     {
-                        shown.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
+                        sink.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
                         f.Close();
                     }
                     else if (dialog != null)
                     {
                         Action<Form> d = dialog;
                         dialog = null;
+                        handed.Add(f);
                         d(f);
+                    }
+                    else
+                    {
+                        // a form nobody expected (an error dialog, say): closed so that the test ends and fails
+                        sink.Add(f.Text);
+                        f.Close();
                     }
                 }
             };
@@ -115,6 +125,7 @@ namespace SL305_APP_V100.Tests
             finally
             {
                 timer.Dispose();
+                sink = outer;
             }
             messages = shown;
             return shown;
