@@ -188,7 +188,7 @@ namespace SL305_APP_V100
 
         public static unsafe bool SetText(string str, byte* p, int size)
         {
-            if (str.Length + GetResult(str) > size)
+            if (Encoding.GetEncoding("GB2312").GetByteCount(str) > size)
                 return false;
             byte[] buf = Encoding.GetEncoding("GB2312").GetBytes(str);
             for (int i = 0; i < size; i++)

@@ -74,7 +74,7 @@ namespace SL305_APP_V100
                                     ushort addr = Convert.ToUInt16(((XmlElement)tagNodes.Item(i)).GetAttribute("modaddr"));
                                     float k = (float)Convert.ToDouble(((XmlElement)tagNodes.Item(i)).GetAttribute("k"));
                                     float b = (float)Convert.ToDouble(((XmlElement)tagNodes.Item(i)).GetAttribute("b"));
-                                    if (addr - start >= 0 && addr - start < cfg_data_o->len / 2)
+                                    if (addr - start >= 0 && addr - start + (datatype == "uint" || datatype == "int" || datatype == "float" ? 1 : 0) < cfg_data_o->len / 2)
                                     {
                                         float vv = 0;
                                         switch (datatype)

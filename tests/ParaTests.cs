@@ -74,6 +74,8 @@ namespace SL305_APP_V100.Tests
                 app.Click("rtu_para_bt");
                 app.Set("name_textbox", "一二三四五六七八九");
                 Assert.Equal(new[] { "名称过长" }, app.Click("rtu_download_bt"));
+                app.Set("name_textbox", "１号抽油井（东区）");   // 全角字符也占两个字节，共 18 字节
+                Assert.Equal(new[] { "名称过长" }, app.Click("rtu_download_bt"));
             }
         }
     }
