@@ -188,9 +188,9 @@ namespace SL305_APP_V100
 
         public static unsafe bool SetText(string str, byte* p, int size)
         {
-            if (Encoding.GetEncoding("GB2312").GetByteCount(str) > size)
-                return false;
             byte[] buf = Encoding.GetEncoding("GB2312").GetBytes(str);
+            if (buf.Length > size)
+                return false;
             for (int i = 0; i < size; i++)
                 p[i] = (i < buf.Length) ? buf[i] : (byte)0;
             return true;
