@@ -72,8 +72,8 @@ namespace SL305_APP_V100
                 {
                     byte[] en_row = new byte[sizeof(dev_en_t)];
                     Buffer.BlockCopy(dev_en_cfg, row * 32, en_row, 0, 32);
-                    byte[] aa = new byte[sizeof(dev_cfg_t)];
-                    fixed (byte* p = en_row, q = aa)
+                    byte[] data = new byte[sizeof(dev_cfg_t)];
+                    fixed (byte* p = en_row, q = data)
                     {
                         dev_en_t* en = (dev_en_t*)p;
                         dev_cfg_t* dev = (dev_cfg_t*)q;
@@ -95,7 +95,7 @@ namespace SL305_APP_V100
                         dev->sf_ver = Convert.ToUInt16(sf_ver_textbox.Text);
                         dev->inst_time = (uint)(DateTime.Parse(inst_time_textbox.Text) - new DateTime(1970, 1, 1)).TotalSeconds;
                     }
-                    if (!Form1.send_cmd(comm, CfgData.CFG_WRITE_CMD, CfgData.SUB_DEV_PARA_CMD, (ushort)row, aa))
+                    if (!Form1.send_cmd(comm, CfgData.CFG_WRITE_CMD, CfgData.SUB_DEV_PARA_CMD, (ushort)row, data))
                     {
                         MessageBox.Show("下载失败");
                         return;

@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 
-
-// add xml
 using System.Xml;
 using System.Xml.XPath;
 using System.Xml.Xsl;
@@ -32,24 +30,23 @@ namespace SL305_APP_V100
 
         private void get_nml_view()
         {
-            byte[] xx;
-            byte[] rec_buf = new byte[256];
+            byte[] send_buf;
+            byte[] rec_buf;
             try
             {
                 XmlNodeList dataNodes = mDocument.GetElementsByTagName("datablock_o");
-                foreach (XmlNode datable in dataNodes)
+                foreach (XmlNode datablock in dataNodes)
                 {
-                    ushort start = Convert.ToUInt16(datable.Attributes.GetNamedItem("startaddr").Value);
-                    ushort length = Convert.ToUInt16(datable.Attributes.GetNamedItem("length").Value);
-                    cfg.sendMData(1, 1, start, length, out xx);
-                    comm.send(xx, xx.Length);
+                    ushort start = Convert.ToUInt16(datablock.Attributes.GetNamedItem("startaddr").Value);
+                    ushort length = Convert.ToUInt16(datablock.Attributes.GetNamedItem("length").Value);
+                    cfg.sendMData(CfgData.CFG_RDATA_CMD, CfgData.SUB_NML_CMD, start, length, out send_buf);
+                    comm.send(send_buf, send_buf.Length);
                     if (comm.receive(out rec_buf) == 0)
                     {
                         MessageBox.Show("读取常规数据失败");
                         return;
                     }
-                    XmlNodeList tagNodes = null;
-                    tagNodes = datable.SelectNodes("tag_o");
+                    XmlNodeList tagNodes = datablock.SelectNodes("tag_o");
                     unsafe 
                     { 
                         if (rec_buf == null || rec_buf.Length < sizeof(cfg_data_t))
@@ -76,53 +73,51 @@ namespace SL305_APP_V100
                                     float b = (float)Convert.ToDouble(((XmlElement)tagNodes.Item(i)).GetAttribute("b"));
                                     if (addr - start >= 0 && addr - start + (datatype == "uint" || datatype == "int" || datatype == "float" ? 1 : 0) < cfg_data_o->len / 2)
                                     {
-                                        float vv = 0;
+                                        float value = 0;
                                         switch (datatype)
                                         {
                                             case "ushort":
-                                                ushort tt = (ushort)rec_d[addr - start];
-                                                vv = k * tt + b;
+                                                value = k * rec_d[addr - start] + b;
                                                 break;
                                             case "short":
-                                                short kk = (short)rec_d[addr - start];
-                                                vv = k * kk + b;
+                                                value = k * (short)rec_d[addr - start] + b;
                                                 break;
                                             case "uint":
-                                                uint aa;
+                                                uint uint_value;
                                                 if (inverse == 0)
-                                                    aa = (uint)rec_d[addr - start] + ((uint)rec_d[addr - start + 1] << 16);
+                                                    uint_value = (uint)rec_d[addr - start] + ((uint)rec_d[addr - start + 1] << 16);
                                                 else
-                                                    aa = (uint)rec_d[addr - start + 1] + ((uint)rec_d[addr - start] << 16);
-                                                vv = k * (uint)aa + b;
+                                                    uint_value = (uint)rec_d[addr - start + 1] + ((uint)rec_d[addr - start] << 16);
+                                                value = k * uint_value + b;
                                                 break;
                                             case "int":
-                                                int ii;
+                                                int int_value;
                                                 if (inverse == 0)
-                                                    ii = rec_d[addr - start] + (rec_d[addr - start + 1] << 16);
+                                                    int_value = rec_d[addr - start] + (rec_d[addr - start + 1] << 16);
                                                 else
-                                                    ii = rec_d[addr - start + 1] + (rec_d[addr - start] << 16);
-                                                vv = k * ii + b;
+                                                    int_value = rec_d[addr - start + 1] + (rec_d[addr - start] << 16);
+                                                value = k * int_value + b;
                                                 break;
                                             case "float":
-                                                float ff;
-                                                byte[] ffx = new byte[4];
+                                                float float_value;
+                                                byte[] float_bytes = new byte[4];
                                                 if (inverse == 0)
                                                 {
-                                                    ffx[0] = (byte)(rec_d[addr - start] & 0xFF);
-                                                    ffx[1] = (byte)(rec_d[addr - start] >> 8);
-                                                    ffx[2] = (byte)(rec_d[addr - start + 1] & 0xFF);
-                                                    ffx[3] = (byte)(rec_d[addr - start + 1] >> 8);
-                                                    ff = BitConverter.ToSingle(ffx, 0);
+                                                    float_bytes[0] = (byte)(rec_d[addr - start] & 0xFF);
+                                                    float_bytes[1] = (byte)(rec_d[addr - start] >> 8);
+                                                    float_bytes[2] = (byte)(rec_d[addr - start + 1] & 0xFF);
+                                                    float_bytes[3] = (byte)(rec_d[addr - start + 1] >> 8);
+                                                    float_value = BitConverter.ToSingle(float_bytes, 0);
                                                 }
                                                 else
                                                 {
-                                                    ffx[2] = (byte)(rec_d[addr - start] & 0xFF);
-                                                    ffx[3] = (byte)(rec_d[addr - start] >> 8);
-                                                    ffx[0] = (byte)(rec_d[addr - start + 1] & 0xFF);
-                                                    ffx[1] = (byte)(rec_d[addr - start + 1] >> 8);
-                                                    ff = BitConverter.ToSingle(ffx, 0);
+                                                    float_bytes[2] = (byte)(rec_d[addr - start] & 0xFF);
+                                                    float_bytes[3] = (byte)(rec_d[addr - start] >> 8);
+                                                    float_bytes[0] = (byte)(rec_d[addr - start + 1] & 0xFF);
+                                                    float_bytes[1] = (byte)(rec_d[addr - start + 1] >> 8);
+                                                    float_value = BitConverter.ToSingle(float_bytes, 0);
                                                 }
-                                                vv = k * ff + b;
+                                                value = k * float_value + b;
                                                 break;
                                             default:
                                                 break;
@@ -131,7 +126,7 @@ namespace SL305_APP_V100
                                         int RowNum = nml_data_view.RowCount;
                                         nml_data_view.Rows[RowNum - 1].Cells[0].Value = name;
                                         nml_data_view.Rows[RowNum - 1].Cells[1].Value = addr;
-                                        nml_data_view.Rows[RowNum - 1].Cells[2].Value = vv.ToString(view);
+                                        nml_data_view.Rows[RowNum - 1].Cells[2].Value = value.ToString(view);
                                         nml_data_view.Rows[RowNum - 1].Cells[3].Value = desc;
                                     }
                                 }
@@ -153,12 +148,12 @@ namespace SL305_APP_V100
 
         private void get_ctrl_info_data()
         {
-            byte[] xx;
-            byte[] rec_buf = new byte[256];
+            byte[] send_buf;
+            byte[] rec_buf;
             try
             {
-                cfg.sendData(null, 2, 1, 0, out xx);
-                comm.send(xx, xx.Length);
+                cfg.sendData(null, CfgData.CFG_CTRL_CMD, CfgData.SUB_CTRL_INFO, 0, out send_buf);
+                comm.send(send_buf, send_buf.Length);
                 if (comm.receive(out rec_buf) == 0)
                 {
                     MessageBox.Show("读取控制信息失败");
@@ -184,12 +179,12 @@ namespace SL305_APP_V100
                             open_alarm_textbox.Text = info_o->alrm_state.ToString();
                             meas_delay_textbox.Text = info_o->mease_state.ToString();
                             ctrl_delay_textbox.Text = info_o->relay_state.ToString();
-                            remote_combox.SelectedIndex = (int)info_o->remote_state;
-                            ph_status_combox.SelectedIndex = (int)info_o->ph_state;
-                            scci_status_combox.SelectedIndex = (int)info_o->auto_state;
-                            bp_status_combox.SelectedIndex = (int)info_o->bp_state;
+                            remote_combox.SelectedIndex = info_o->remote_state;
+                            ph_status_combox.SelectedIndex = info_o->ph_state;
+                            scci_status_combox.SelectedIndex = info_o->auto_state;
+                            bp_status_combox.SelectedIndex = info_o->bp_state;
                             bp_value_textbox.Text = info_o->bp_value.ToString();
-                            run_state_combox.SelectedIndex = (int)info_o->run_state;
+                            run_state_combox.SelectedIndex = info_o->run_state;
                             DateTime RTCbaseTime = new DateTime(2000, 1, 1);//设置时间基准点为2000年1月1日零时
                             DateTime RTCnowTime = RTCbaseTime.AddSeconds(info_o->rtu_time);//计算获取到的时间
                             rtu_time_textbox.Text = RTCnowTime.ToString();
@@ -208,18 +203,18 @@ namespace SL305_APP_V100
 
         private void dev_en_dw_bt_Click(object sender, EventArgs e)
         {
-            byte[] xx;
-            byte[] rec_buf = new byte[1024];
+            byte[] send_buf;
+            byte[] rec_buf;
             try
             {
                 unsafe
                 {
-                    byte[] aa = new byte[sizeof(dev_en_t)];
+                    byte[] data = new byte[sizeof(dev_en_t)];
                     for (byte i = 0; i < dev_en_data_view.RowCount; i++)
                     {
-                        Buffer.BlockCopy(dev_en_cfg, i * 32, aa, 0, 32);
-                        cfg.sendData(aa, 4, 6, (byte)i, out xx);
-                        comm.send(xx, xx.Length);
+                        Buffer.BlockCopy(dev_en_cfg, i * 32, data, 0, 32);
+                        cfg.sendData(data, CfgData.CFG_WRITE_CMD, CfgData.SUB_DEV_EN_CMD, i, out send_buf);
+                        comm.send(send_buf, send_buf.Length);
                         if (comm.receive(out rec_buf) == 0)
                         {
                             MessageBox.Show("下载失败");
@@ -241,7 +236,7 @@ namespace SL305_APP_V100
 
         private void dev_en_data_view_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
-            if ((e.RowIndex < 0) || (e.RowIndex >= 32))
+            if ((e.RowIndex < 0) || (e.RowIndex >= CfgData.MAX_DEV_INFO_NUM))
                 return;
             if (e.ColumnIndex < 6)
                 return;
@@ -534,8 +529,8 @@ namespace SL305_APP_V100
             DateTime now = DateTime.Now;
             unsafe
             {
-                byte[] aa = new byte[sizeof(timer_t)];
-                fixed (byte* p = aa)
+                byte[] data = new byte[sizeof(timer_t)];
+                fixed (byte* p = data)
                 {
                     timer_t* t = (timer_t*)p;
                     t->hour = (byte)now.Hour;
@@ -547,7 +542,7 @@ namespace SL305_APP_V100
                     t->week = (byte)now.DayOfWeek;
                     t->utc = (byte)TimeZoneInfo.Local.GetUtcOffset(now).Hours;
                 }
-                send_ctrl_cmd(CfgData.SUB_CTRL_RTU_TIME, aa);
+                send_ctrl_cmd(CfgData.SUB_CTRL_RTU_TIME, data);
             }
         }
 
@@ -562,10 +557,10 @@ namespace SL305_APP_V100
         // 读一块数据：返回应答的数据部分(无数据时长度为 0)，无应答返回 null
         internal static byte[] read_data(Comm comm, byte cmd_type, byte sub_type, ushort offset, ushort len = 0)
         {
-            byte[] xx;
+            byte[] send_buf;
             byte[] rec_buf;
-            new CfgData().sendMData(cmd_type, sub_type, offset, len, out xx);
-            comm.send(xx, xx.Length);
+            new CfgData().sendMData(cmd_type, sub_type, offset, len, out send_buf);
+            comm.send(send_buf, send_buf.Length);
             if (comm.receive(out rec_buf) == 0)
                 return null;
             unsafe
@@ -579,10 +574,10 @@ namespace SL305_APP_V100
         // 发一条命令(带数据)，有应答返回 true
         internal static bool send_cmd(Comm comm, byte cmd_type, byte sub_type, ushort offset, byte[] data)
         {
-            byte[] xx;
+            byte[] send_buf;
             byte[] rec_buf;
-            new CfgData().sendData(data, cmd_type, sub_type, offset, out xx);
-            comm.send(xx, xx.Length);
+            new CfgData().sendData(data, cmd_type, sub_type, offset, out send_buf);
+            comm.send(send_buf, send_buf.Length);
             return comm.receive(out rec_buf) != 0;
         }
 
@@ -636,8 +631,8 @@ namespace SL305_APP_V100
             {
                 unsafe
                 {
-                    byte[] aa = new byte[sizeof(rtu_cfg_t)];
-                    fixed (byte* p = aa)
+                    byte[] data = new byte[sizeof(rtu_cfg_t)];
+                    fixed (byte* p = data)
                     {
                         rtu_cfg_t* rtu = (rtu_cfg_t*)p;
                         if (!CfgData.SetText(name_textbox.Text, rtu->name, 16))
@@ -657,7 +652,7 @@ namespace SL305_APP_V100
                         rtu->phdj_aup = Convert.ToUInt16(pmoto_textbox.Text);
                         rtu->phtj_td = Convert.ToUInt16(phd_step_textbox.Text);
                     }
-                    MessageBox.Show(send_cmd(comm, CfgData.CFG_WRITE_CMD, CfgData.SUB_RTU_PARA_CMD, 0, aa) ? "下载成功" : "下载失败");
+                    MessageBox.Show(send_cmd(comm, CfgData.CFG_WRITE_CMD, CfgData.SUB_RTU_PARA_CMD, 0, data) ? "下载成功" : "下载失败");
                 }
             }
             catch (Exception ex) when (ex is FormatException || ex is OverflowException)
@@ -711,8 +706,8 @@ namespace SL305_APP_V100
             {
                 unsafe
                 {
-                    byte[] aa = new byte[sizeof(gtu_cfg_t)];
-                    fixed (byte* p = aa)
+                    byte[] data = new byte[sizeof(gtu_cfg_t)];
+                    fixed (byte* p = data)
                     {
                         gtu_cfg_t* gtu = (gtu_cfg_t*)p;
                         gtu->jwy_fx = combo_index(jwy_fx_combox);
@@ -727,7 +722,7 @@ namespace SL305_APP_V100
                         gtu->lrange = Convert.ToUInt16(lrange_textbox.Text);
                         gtu->lgain = Convert.ToUInt16(lgain_textbox.Text);
                     }
-                    MessageBox.Show(send_cmd(comm, CfgData.CFG_WRITE_CMD, CfgData.SUB_GTU_PARA_CMD, 0, aa) ? "下载成功" : "下载失败");
+                    MessageBox.Show(send_cmd(comm, CfgData.CFG_WRITE_CMD, CfgData.SUB_GTU_PARA_CMD, 0, data) ? "下载成功" : "下载失败");
                 }
             }
             catch (Exception ex) when (ex is FormatException || ex is OverflowException)
@@ -812,8 +807,8 @@ namespace SL305_APP_V100
             {
                 unsafe
                 {
-                    byte[] aa = new byte[sizeof(com_cfg_t)];
-                    fixed (byte* p = aa)
+                    byte[] data = new byte[sizeof(com_cfg_t)];
+                    fixed (byte* p = data)
                     {
                         com_cfg_t* com = (com_cfg_t*)p;
                         get_us_cfg(&com->rs232_cfg, rs232_station_textbox, rs232_proto_combox, rs232_master_combox, rs232_baud_textbox,
@@ -831,7 +826,7 @@ namespace SL305_APP_V100
                         com->hac_cfg.wID = Convert.ToUInt16(zb_panid.Text);
                         com->hac_cfg.byGroup = Convert.ToByte(zb_grp.Text);
                     }
-                    MessageBox.Show(send_cmd(comm, CfgData.CFG_WRITE_CMD, CfgData.SUB_COM_PARA_CMD, 0, aa) ? "下载成功" : "下载失败");
+                    MessageBox.Show(send_cmd(comm, CfgData.CFG_WRITE_CMD, CfgData.SUB_COM_PARA_CMD, 0, data) ? "下载成功" : "下载失败");
                 }
             }
             catch (Exception ex) when (ex is FormatException || ex is OverflowException)
@@ -877,8 +872,8 @@ namespace SL305_APP_V100
             {
                 unsafe
                 {
-                    byte[] aa = new byte[sizeof(ai_cfg_t)];
-                    fixed (byte* p = aa)
+                    byte[] data = new byte[sizeof(ai_cfg_t)];
+                    fixed (byte* p = data)
                     {
                         ai_cfg_t* ai = (ai_cfg_t*)p;
                         for (int i = 0; i < ai_data_view.RowCount && i < 8; i++)
@@ -888,7 +883,7 @@ namespace SL305_APP_V100
                             ai->ai_reg[i] = Convert.ToUInt16(ai_data_view.Rows[i].Cells[3].Value);
                         }
                     }
-                    MessageBox.Show(send_cmd(comm, CfgData.CFG_WRITE_CMD, CfgData.SUB_AI_PARA_CMD, 0, aa) ? "下载成功" : "下载失败");
+                    MessageBox.Show(send_cmd(comm, CfgData.CFG_WRITE_CMD, CfgData.SUB_AI_PARA_CMD, 0, data) ? "下载成功" : "下载失败");
                 }
             }
             catch (Exception ex) when (ex is FormatException || ex is OverflowException)
@@ -949,11 +944,11 @@ namespace SL305_APP_V100
             {
                 unsafe
                 {
-                    byte[] aa = new byte[sizeof(iom_cfg_t)];
+                    byte[] data = new byte[sizeof(iom_cfg_t)];
                     for (ushort i = 0; i < scan_data_view.RowCount; i++)
                     {
                         DataGridViewCellCollection cells = scan_data_view.Rows[i].Cells;
-                        fixed (byte* p = aa)
+                        fixed (byte* p = data)
                         {
                             iom_cfg_t* iom = (iom_cfg_t*)p;
                             iom->station = Convert.ToByte(cells[0].Value);
@@ -965,7 +960,7 @@ namespace SL305_APP_V100
                             iom->state = Convert.ToByte(cells[6].Value);
                             iom->err_count = Convert.ToUInt16(cells[7].Value);
                         }
-                        if (!send_cmd(comm, CfgData.CFG_WRITE_CMD, CfgData.SUB_SCAN_PARA_CMD, i, aa))
+                        if (!send_cmd(comm, CfgData.CFG_WRITE_CMD, CfgData.SUB_SCAN_PARA_CMD, i, data))
                         {
                             MessageBox.Show("下载失败");
                             return;
@@ -1091,10 +1086,10 @@ namespace SL305_APP_V100
         // 发一帧固件命令并等装置应答；失败时提示原因并返回 false
         private bool down_step(byte[] data, byte cmd_type, uint offset, uint len)
         {
-            byte[] xx;
+            byte[] send_buf;
             byte[] rec_buf;
-            cfg.sendDownData(data, cmd_type, 0, offset, len, out xx);
-            comm.send(xx, xx.Length);
+            cfg.sendDownData(data, cmd_type, 0, offset, len, out send_buf);
+            comm.send(send_buf, send_buf.Length);
             unsafe
             {
                 if (comm.receive(out rec_buf) == 0 || rec_buf.Length < sizeof(cfg_down_t))

@@ -50,8 +50,8 @@ namespace SL305_APP_V100
             {
                 unsafe
                 {
-                    byte[] aa = new byte[sizeof(tts_cfg_t)];
-                    fixed (byte* p = aa)
+                    byte[] data = new byte[sizeof(tts_cfg_t)];
+                    fixed (byte* p = data)
                     {
                         tts_cfg_t* tts = (tts_cfg_t*)p;
                         tts->time = Convert.ToUInt32(tts_time_textbox.Text);
@@ -61,7 +61,7 @@ namespace SL305_APP_V100
                             return;
                         }
                     }
-                    MessageBox.Show(Form1.send_cmd(comm, CfgData.CFG_CTRL_CMD, CfgData.SUB_CTRL_TTS_WCMD, 0, aa) ? "写入成功" : "写入失败");
+                    MessageBox.Show(Form1.send_cmd(comm, CfgData.CFG_CTRL_CMD, CfgData.SUB_CTRL_TTS_WCMD, 0, data) ? "写入成功" : "写入失败");
                 }
             }
             catch (Exception ex) when (ex is FormatException || ex is OverflowException)
