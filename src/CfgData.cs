@@ -165,7 +165,7 @@ namespace SL305_APP_V100
             }
             return sendArray.Length;
         }
-        public static int GetResult(string str)
+        public static int CountChinese(string str)
         {
             int originalLength = str.Length; //未移出中文的字符串的长度
             str = System.Text.RegularExpressions.Regex.Replace(str, "[\u4e00-\u9fa5]", "");

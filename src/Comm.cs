@@ -7,23 +7,23 @@ namespace SL305_APP_V100
     {
         SerialPort serialPort;
         NetworkStream netStream;
-        bool type; // serial true, net false
+        bool isSerial;
 
         public Comm(SerialPort sp)
         {
             serialPort = sp;
-            type = true;
+            isSerial = true;
         }
         public Comm(NetworkStream ns)
         {
             netStream = ns;
-            type = false;
+            isSerial = false;
         }
         public int send(byte[] data, int len)
         {
             int ret;
             Serial ser = new Serial();
-            if (type == true)
+            if (isSerial)
             {
                 ret = ser.sp_tx_send(serialPort, data, len);
             }
@@ -38,7 +38,7 @@ namespace SL305_APP_V100
         {
             int ret;
             Serial ser = new Serial();
-            if (type == true)
+            if (isSerial)
             {
                 ret = ser.sp_rx_receive(serialPort, out data);
             }

@@ -71,7 +71,7 @@ namespace SL305_APP_V100
             this.gateway4 = new System.Windows.Forms.TextBox();
             this.gateway3 = new System.Windows.Forms.TextBox();
             this.gateway2 = new System.Windows.Forms.TextBox();
-            this.gatway1 = new System.Windows.Forms.TextBox();
+            this.gateway1 = new System.Windows.Forms.TextBox();
             this.mask4 = new System.Windows.Forms.TextBox();
             this.mask3 = new System.Windows.Forms.TextBox();
             this.mask2 = new System.Windows.Forms.TextBox();
@@ -206,7 +206,7 @@ namespace SL305_APP_V100
             this.td_type_combox = new System.Windows.Forms.ComboBox();
             this.stop_st_combox = new System.Windows.Forms.ComboBox();
             this.cur_textbox = new System.Windows.Forms.TextBox();
-            this.vot_texbox = new System.Windows.Forms.TextBox();
+            this.vot_textbox = new System.Windows.Forms.TextBox();
             this.label5 = new System.Windows.Forms.Label();
             this.label4 = new System.Windows.Forms.Label();
             this.label3 = new System.Windows.Forms.Label();
@@ -553,7 +553,7 @@ namespace SL305_APP_V100
             this.groupBox13.Controls.Add(this.gateway4);
             this.groupBox13.Controls.Add(this.gateway3);
             this.groupBox13.Controls.Add(this.gateway2);
-            this.groupBox13.Controls.Add(this.gatway1);
+            this.groupBox13.Controls.Add(this.gateway1);
             this.groupBox13.Controls.Add(this.mask4);
             this.groupBox13.Controls.Add(this.mask3);
             this.groupBox13.Controls.Add(this.mask2);
@@ -593,12 +593,12 @@ namespace SL305_APP_V100
             this.gateway2.Size = new System.Drawing.Size(32, 21);
             this.gateway2.TabIndex = 12;
             // 
-            // gatway1
+            // gateway1
             // 
-            this.gatway1.Location = new System.Drawing.Point(266, 21);
-            this.gatway1.Name = "gatway1";
-            this.gatway1.Size = new System.Drawing.Size(32, 21);
-            this.gatway1.TabIndex = 11;
+            this.gateway1.Location = new System.Drawing.Point(266, 21);
+            this.gateway1.Name = "gateway1";
+            this.gateway1.Size = new System.Drawing.Size(32, 21);
+            this.gateway1.TabIndex = 11;
             // 
             // mask4
             // 
@@ -1753,7 +1753,7 @@ namespace SL305_APP_V100
             this.rtu_para_panel.Controls.Add(this.td_type_combox);
             this.rtu_para_panel.Controls.Add(this.stop_st_combox);
             this.rtu_para_panel.Controls.Add(this.cur_textbox);
-            this.rtu_para_panel.Controls.Add(this.vot_texbox);
+            this.rtu_para_panel.Controls.Add(this.vot_textbox);
             this.rtu_para_panel.Controls.Add(this.label5);
             this.rtu_para_panel.Controls.Add(this.label4);
             this.rtu_para_panel.Controls.Add(this.label3);
@@ -1978,12 +1978,12 @@ namespace SL305_APP_V100
             this.cur_textbox.Size = new System.Drawing.Size(84, 21);
             this.cur_textbox.TabIndex = 8;
             // 
-            // vot_texbox
+            // vot_textbox
             // 
-            this.vot_texbox.Location = new System.Drawing.Point(96, 88);
-            this.vot_texbox.Name = "vot_texbox";
-            this.vot_texbox.Size = new System.Drawing.Size(82, 21);
-            this.vot_texbox.TabIndex = 7;
+            this.vot_textbox.Location = new System.Drawing.Point(96, 88);
+            this.vot_textbox.Name = "vot_textbox";
+            this.vot_textbox.Size = new System.Drawing.Size(82, 21);
+            this.vot_textbox.TabIndex = 7;
             // 
             // label5
             // 
@@ -4356,7 +4356,7 @@ namespace SL305_APP_V100
         private System.Windows.Forms.TextBox gateway4;
         private System.Windows.Forms.TextBox gateway3;
         private System.Windows.Forms.TextBox gateway2;
-        private System.Windows.Forms.TextBox gatway1;
+        private System.Windows.Forms.TextBox gateway1;
         private System.Windows.Forms.TextBox mask4;
         private System.Windows.Forms.TextBox mask3;
         private System.Windows.Forms.TextBox mask2;
@@ -4491,7 +4491,7 @@ namespace SL305_APP_V100
         private System.Windows.Forms.ComboBox td_type_combox;
         private System.Windows.Forms.ComboBox stop_st_combox;
         private System.Windows.Forms.TextBox cur_textbox;
-        private System.Windows.Forms.TextBox vot_texbox;
+        private System.Windows.Forms.TextBox vot_textbox;
         private System.Windows.Forms.Label label5;
         private System.Windows.Forms.Label label4;
         private System.Windows.Forms.Label label3;

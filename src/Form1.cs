@@ -609,7 +609,7 @@ namespace SL305_APP_V100
                         stop_st_combox.SelectedIndex = rtu->onoff_mode;
                         cur_limit_textbox.Text = rtu->curr_th.ToString();
                         phd_type_combox.SelectedIndex = rtu->phd_type;
-                        vot_texbox.Text = rtu->vmp.ToString();
+                        vot_textbox.Text = rtu->vmp.ToString();
                         cur_textbox.Text = rtu->amp.ToString();
                         phd_hlimit_textbox.Text = rtu->phd_hd.ToString();
                         phd_llimit_textbox.Text = rtu->phd_ld.ToString();
@@ -644,7 +644,7 @@ namespace SL305_APP_V100
                         rtu->onoff_mode = combo_index(stop_st_combox);
                         rtu->curr_th = Convert.ToUInt16(cur_limit_textbox.Text);
                         rtu->phd_type = combo_index(phd_type_combox);
-                        rtu->vmp = Convert.ToUInt16(vot_texbox.Text);
+                        rtu->vmp = Convert.ToUInt16(vot_textbox.Text);
                         rtu->amp = Convert.ToUInt16(cur_textbox.Text);
                         rtu->phd_hd = Convert.ToUInt16(phd_hlimit_textbox.Text);
                         rtu->phd_ld = Convert.ToUInt16(phd_llimit_textbox.Text);
@@ -782,7 +782,7 @@ namespace SL305_APP_V100
                                     rs232_parity_combox, rs232_databit_combox, rs232_stopbit_combox, rs232_timeout_textbox, rs232_delay_textbox);
                         show_us_cfg(&com->rs485_cfg, rs485_station_textbox, rs485_proto_combox, rs485_master_combox, rs485_baud_textbox,
                                     rs485_parity_combox, rs485_databit_combox, rs485_stopbit_combox, rs485_timeout_textbox, rs485_delay_textbox);
-                        TextBox[] ip = { net_ip1, net_ip2, net_ip3, net_ip4, mask1, mask2, mask3, mask4, gatway1, gateway2, gateway3, gateway4 };
+                        TextBox[] ip = { net_ip1, net_ip2, net_ip3, net_ip4, mask1, mask2, mask3, mask4, gateway1, gateway2, gateway3, gateway4 };
                         for (int i = 0; i < 4; i++)
                         {
                             ip[i].Text = com->net_cfg.net_ip[i].ToString();
@@ -815,7 +815,7 @@ namespace SL305_APP_V100
                                    rs232_parity_combox, rs232_databit_combox, rs232_stopbit_combox, rs232_timeout_textbox, rs232_delay_textbox);
                         get_us_cfg(&com->rs485_cfg, rs485_station_textbox, rs485_proto_combox, rs485_master_combox, rs485_baud_textbox,
                                    rs485_parity_combox, rs485_databit_combox, rs485_stopbit_combox, rs485_timeout_textbox, rs485_delay_textbox);
-                        TextBox[] ip = { net_ip1, net_ip2, net_ip3, net_ip4, mask1, mask2, mask3, mask4, gatway1, gateway2, gateway3, gateway4 };
+                        TextBox[] ip = { net_ip1, net_ip2, net_ip3, net_ip4, mask1, mask2, mask3, mask4, gateway1, gateway2, gateway3, gateway4 };
                         for (int i = 0; i < 4; i++)
                         {
                             com->net_cfg.net_ip[i] = Convert.ToByte(ip[i].Text);

@@ -26,7 +26,7 @@ namespace SL305_APP_V100.Tests
         public void Rtu_parameters_survive_download_restart_and_upload()
         {
             Round_trip("rtu_para_bt", "Rtu_upload_bt", "rtu_download_bt",
-                "name_textbox", "1号井RTU", "vot_texbox", "100", "cur_textbox", "20", "stop_st_combox", "功图判断",
+                "name_textbox", "1号井RTU", "vot_textbox", "100", "cur_textbox", "20", "stop_st_combox", "功图判断",
                 "td_type_combox", "常闭触点", "phd_type_combox", "功率法", "phd_hlimit_textbox", "110", "phd_llimit_textbox", "85",
                 "phd_step_textbox", "5", "mmoto_textbox", "3000", "pmoto_textbox", "500", "cur_limit_textbox", "1500");
         }
@@ -51,7 +51,7 @@ namespace SL305_APP_V100.Tests
                 "rs485_stopbit_combox", "2位", "rs485_master_combox", "从模式", "rs485_proto_combox", "无",
                 "rs485_timeout_textbox", "1000", "rs485_delay_textbox", "50",
                 "net_ip1", "192", "net_ip2", "168", "net_ip3", "1", "net_ip4", "30", "mask1", "255", "mask2", "255", "mask3", "255", "mask4", "0",
-                "gatway1", "192", "gateway2", "168", "gateway3", "1", "gateway4", "1", "zb_ch", "11", "zb_panid", "4660", "zb_grp", "3");
+                "gateway1", "192", "gateway2", "168", "gateway3", "1", "gateway4", "1", "zb_ch", "11", "zb_panid", "4660", "zb_grp", "3");
         }
 
         [Fact]
