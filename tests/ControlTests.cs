@@ -85,11 +85,11 @@ namespace SL305_APP_V100.Tests
                 // 装置保存的记录：crc(2) time(4) data(124)，共 130 字节
                 using (TcpClient unit = new TcpClient("127.0.0.1", app.port))
                 {
-                    NetworkStream ns = unit.GetStream();
-                    ns.Write(new byte[] { 0xFF, 0xA0, 0x02, 0x09, 0, 0, 0, 0 }, 0, 8);
-                    byte[] reply = new byte[8 + 130];
-                    for (int n = 0; n < reply.Length; )
-                        n += ns.Read(reply, n, reply.Length - n);
+                    Comm comm = new Comm(unit.GetStream());
+                    byte[] request = { 0xFF, 0xA0, 0x02, 0x09, 0, 0, 0, 0 };
+                    byte[] reply;
+                    comm.send(request, request.Length);
+                    Assert.Equal(8 + 130, comm.receive(out reply));
                     Assert.Equal(130, BitConverter.ToUInt16(reply, 6));
                     Assert.Equal(30u, BitConverter.ToUInt32(reply, 8 + 2));
                 }
